@@ -1,0 +1,165 @@
+using System;
+using Apache.NMS;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+
+namespace Apache.NMS.Fakes
+{
+	/// <summary>
+	/// Stub type of Apache.NMS.ITopic
+	/// </summary>
+	[StubClass(typeof(ITopic))]
+	[DebuggerDisplay("Stub of ITopic")]
+	[DebuggerNonUserCode]
+	public class StubITopic
+        : StubBase<global::Apache.NMS.ITopic>
+        , ITopic
+		, IDestination
+		, global::System.IDisposable
+	{
+		/// <summary>
+		/// Each public delegate, when set, replaces the matching member. Left null, the call falls
+		/// to InstanceBehavior, and a test can set it back to null to restore that default.
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.DestinationType> DestinationTypeGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsQueueGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsTemporaryGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsTopicGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TopicNameGet;
+		global::Apache.NMS.DestinationType global::Apache.NMS.IDestination.DestinationType
+		{
+			get
+			{
+				// The observer is told of the call before the delegate or behaviour runs, so the
+				// call is recorded even when the delegate throws.
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<global::Apache.NMS.DestinationType> val = (FakesDelegates.Func<global::Apache.NMS.DestinationType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Apache.NMS.DestinationType>), this, typeof(IDestination), "DestinationType", true, typeof(global::Apache.NMS.DestinationType));
+                    stub.Enter(typeof(IDestination), val);
+                }
+				// The field is read once into a local, so a test clearing it to null on another
+				// thread cannot cause a null invoke between the check and the call.
+				var fdel = DestinationTypeGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				// The fallback is keyed by the interface-qualified accessor name; keep this string
+				// in step with the interface if the member is renamed.
+				var result = stub_behavior.Result<StubITopic, global::Apache.NMS.DestinationType>(this, "Apache.NMS.IDestination.get_DestinationType");
+				return (global::Apache.NMS.DestinationType)result;
+			}
+		}
+		bool global::Apache.NMS.IDestination.IsQueue
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsQueue", true, typeof(bool));
+                    stub.Enter(typeof(IDestination), val);
+                }
+				var fdel = IsQueueGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.IDestination.IsTemporary
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTemporary", true, typeof(bool));
+                    stub.Enter(typeof(IDestination), val);
+                }
+				var fdel = IsTemporaryGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.IDestination.IsTopic
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTopic", true, typeof(bool));
+                    stub.Enter(typeof(IDestination), val);
+                }
+				var fdel = IsTopicGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
+				return (bool)result;
+			}
+		}
+		void global::System.IDisposable.Dispose()
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                // The cast is required: without it, Dispose names the public delegate field, and
+                // the observer would be handed that field, possibly null, instead of the interface
+                // method.
+                FakesDelegates.Action val = ((global::System.IDisposable)this).Dispose;
+                stub.Enter(typeof(global::System.IDisposable), val);
+            }
+			var fdel = Dispose;
+			if (fdel != null)
+			{
+			    fdel();
+			    // Returning here keeps the default behaviour from also running once a delegate is
+			    // set.
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			stub_behavior.VoidResult<StubITopic>(this, "System.IDisposable.Dispose");
+		}
+		string global::Apache.NMS.ITopic.TopicName
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<string> val = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ITopic), "TopicName", true, typeof(string));
+                    stub.Enter(typeof(ITopic), val);
+                }
+				var fdel = TopicNameGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITopic, string>(this, "Apache.NMS.ITopic.get_TopicName");
+				return (string)result;
+			}
+		}
+
+		public StubITopic()
+		{
+		}
+	}
+}

@@ -1,0 +1,243 @@
+using System;
+using Apache.NMS;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+
+namespace Apache.NMS.Fakes
+{
+	/// <summary>
+	/// Stub type of Apache.NMS.ITrace
+	/// </summary>
+	[StubClass(typeof(ITrace))]
+	[DebuggerDisplay("Stub of ITrace")]
+	[DebuggerNonUserCode]
+	public class StubITrace
+        : StubBase<global::Apache.NMS.ITrace>
+        , ITrace
+	{
+		/// <summary>
+		/// Delegate names add the parameter type to the method name, so DebugString stands in for
+		/// Debug(string). A null delegate sends the call to InstanceBehavior.
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> DebugString;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ErrorString;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FatalString;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> InfoString;
+		/// <summary>
+		/// The Is*Enabled getters are independent of the logging methods. A false from
+		/// IsDebugEnabledGet does not stop Debug from reaching DebugString, so only code under test
+		/// that checks the flag will skip logging.
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsDebugEnabledGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsErrorEnabledGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsFatalEnabledGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsInfoEnabledGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsWarnEnabledGet;
+		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> WarnString;
+		void global::Apache.NMS.ITrace.Debug(string message)
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                // The cast picks the explicit ITrace.Debug as the recorded method, since an
+                // explicit implementation is reachable only through the interface type.
+                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Debug;
+                // The message is handed to the observer as received, so tests can assert on
+                // exactly what was logged.
+                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+            }
+			// Copying to a local means one read of the field: a delegate cleared concurrently is
+			// either called or skipped, never invoked as null.
+			var fdel = DebugString;
+			if (fdel != null)
+			{
+			    fdel(message);
+			    // Returning here keeps the default behaviour from also running, so an empty
+			    // delegate silences the call whatever the behaviour would have done.
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			// Void members have nothing to return, so the behaviour is consulted only for what it
+			// does.
+			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Debug");
+		}
+		void global::Apache.NMS.ITrace.Error(string message)
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Error;
+                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+            }
+			var fdel = ErrorString;
+			if (fdel != null)
+			{
+			    fdel(message);
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Error");
+		}
+		void global::Apache.NMS.ITrace.Fatal(string message)
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Fatal;
+                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+            }
+			var fdel = FatalString;
+			if (fdel != null)
+			{
+			    fdel(message);
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Fatal");
+		}
+		void global::Apache.NMS.ITrace.Info(string message)
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Info;
+                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+            }
+			var fdel = InfoString;
+			if (fdel != null)
+			{
+			    fdel(message);
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Info");
+		}
+		void global::Apache.NMS.ITrace.Warn(string message)
+		{
+            var stub = ((IStubObservable)this).InstanceObserver;
+			if (stub != null)
+            {
+                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Warn;
+                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+            }
+			var fdel = WarnString;
+			if (fdel != null)
+			{
+			    fdel(message);
+			    return;
+			}
+			var stub_behavior = InstanceBehavior;
+			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Warn");
+		}
+		bool global::Apache.NMS.ITrace.IsDebugEnabled
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    // The getter is bound as a delegate so that property reads reach the observer
+                    // in the same form as method calls.
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsDebugEnabled", true, typeof(bool));
+                    stub.Enter(typeof(ITrace), val);
+                }
+				var fdel = IsDebugEnabledGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				// The fallback is keyed by the interface-qualified accessor name; rename it
+				// together with the interface member.
+				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsDebugEnabled");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.ITrace.IsErrorEnabled
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsErrorEnabled", true, typeof(bool));
+                    stub.Enter(typeof(ITrace), val);
+                }
+				var fdel = IsErrorEnabledGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsErrorEnabled");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.ITrace.IsFatalEnabled
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsFatalEnabled", true, typeof(bool));
+                    stub.Enter(typeof(ITrace), val);
+                }
+				var fdel = IsFatalEnabledGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsFatalEnabled");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.ITrace.IsInfoEnabled
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsInfoEnabled", true, typeof(bool));
+                    stub.Enter(typeof(ITrace), val);
+                }
+				var fdel = IsInfoEnabledGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsInfoEnabled");
+				return (bool)result;
+			}
+		}
+		bool global::Apache.NMS.ITrace.IsWarnEnabled
+		{
+			get
+			{
+				var stub = ((IStubObservable)this).InstanceObserver;
+                if (stub != null)
+                {
+                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsWarnEnabled", true, typeof(bool));
+                    stub.Enter(typeof(ITrace), val);
+                }
+				var fdel = IsWarnEnabledGet;
+				if (fdel != null)
+				{
+					return fdel();
+				}
+				var stub_behavior = InstanceBehavior;
+				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsWarnEnabled");
+				return (bool)result;
+			}
+		}
+
+		public StubITrace()
+		{
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System;
+
+using Microsoft.QualityTools.Testing.Fakes;
+
+namespace Apache.NMS.Util.Fakes
+{
+    /// <summary>Stub type of Apache.NMS.Util.MessagePropertyIntercepter</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of MessagePropertyIntercepter")]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Apache.NMS.Util.MessagePropertyIntercepter))]
+    public class StubMessagePropertyIntercepter : global::Apache.NMS.Util.MessagePropertyIntercepter, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Apache.NMS.Util.MessagePropertyIntercepter>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+    {
+        /// <summary>Sets the stub of MessagePropertyIntercepter.FailIfReadOnly()</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action FailIfReadOnly01;
+
+        /// <summary>Sets the stub of MessagePropertyIntercepter.GetObjectProperty(String name)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> GetObjectPropertyString;
+
+        /// <summary>Sets the stub of MessagePropertyIntercepter.SetObjectProperty(String name, Object value)</summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> SetObjectPropertyStringObject;
+
+        /// <summary>
+        /// Starts false, so a member with no delegate set goes to InstanceBehavior rather than the
+        /// base class.
+        /// </summary>
+        private bool ___callBase;
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+        /// <summary>Initializes a new instance</summary>
+        public StubMessagePropertyIntercepter(global::Apache.NMS.IMessage message, global::Apache.NMS.IPrimitiveMap properties) : 
+                base(message, properties)
+        {
+            // Runs after the base constructor has finished with message and properties. Its body
+            // is empty, so it adds no setup of its own.
+            this.InitializeStub();
+        }
+
+        /// <summary>Initializes a new instance</summary>
+        public StubMessagePropertyIntercepter(global::Apache.NMS.IMessage message, global::Apache.NMS.IPrimitiveMap properties, bool readOnly) : 
+                base(message, properties, readOnly)
+        {
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// When true, a stubbed member with no delegate set runs the base implementation instead of
+        /// asking InstanceBehavior.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        /// A null field is never returned. StubBehaviors.GetValueOrCurrent supplies the current
+        /// default behavior instead, so assigning null reverts to that default.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        /// <summary>
+        /// As with InstanceBehavior, a null field falls back to the current default observer, so
+        /// assigning null does not by itself stop observation.
+        /// </summary>
+        public global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+        {
+            get
+            {
+                return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
