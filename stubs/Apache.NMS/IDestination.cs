@@ -1,0 +1,13 @@
+// Stand-in for Apache.NMS: no registry serves that library here, so this declares what src/ calls, written from its callers.
+using System;
+
+namespace Apache.NMS
+{
+    public interface IDestination : IDisposable
+    {
+        DestinationType DestinationType { get; }
+        bool IsTopic { get; }
+        bool IsQueue { get; }
+        bool IsTemporary { get; }
+    }
+}
