@@ -1,0 +1,63 @@
+// Stand-in for Apache.NMS: no registry serves that library here, so this declares what src/ calls, written from its callers.
+using System;
+
+namespace Apache.NMS.Util
+{
+    /// <summary>
+    /// The property map of a message as its users see it: the string headers NMSCorrelationID, NMSMessageId
+    /// and NMSType read and write the message itself, other names its properties. Byte arrays are refused.
+    /// </summary>
+    public class MessagePropertyIntercepter : PrimitiveMapInterceptor
+    {
+        private static readonly string[] Headers = { "NMSCorrelationID", "NMSMessageId", "NMSType" };
+
+        private readonly IMessage message;
+
+        public MessagePropertyIntercepter(IMessage message, IPrimitiveMap properties) : this(message, properties, false)
+        {
+        }
+
+        public MessagePropertyIntercepter(IMessage message, IPrimitiveMap properties, bool readOnly) : base(message, properties, readOnly, false)
+        {
+            this.message = message;
+        }
+
+        protected override object GetObjectProperty(string name)
+        {
+            switch (name)
+            {
+                case "NMSCorrelationID":
+                    return message.NMSCorrelationID;
+                case "NMSMessageId":
+                    return message.NMSMessageId;
+                case "NMSType":
+                    return message.NMSType;
+                default:
+                    return base.GetObjectProperty(name);
+            }
+        }
+
+        protected override void SetObjectProperty(string name, object value)
+        {
+            if (Array.IndexOf(Headers, name) < 0)
+            {
+                base.SetObjectProperty(name, value);
+                return;
+            }
+            FailIfReadOnly();
+            PrimitiveMap.CheckType(value, typeof(string));
+            switch (name)
+            {
+                case "NMSCorrelationID":
+                    message.NMSCorrelationID = (string)value;
+                    break;
+                case "NMSMessageId":
+                    message.NMSMessageId = (string)value;
+                    break;
+                default:
+                    message.NMSType = (string)value;
+                    break;
+            }
+        }
+    }
+}
