@@ -61,6 +61,50 @@ namespace Apache.NMS.Util.Fakes
             }
         }
 
+        /// <summary>Sets the stub of MessagePropertyIntercepter.FailIfReadOnly()</summary>
+        protected override void FailIfReadOnly()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                // MessagePropertyIntercepter inherits FailIfReadOnly, so the call is reported
+                // against PrimitiveMapInterceptor, which declares it.
+                observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMapInterceptor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.FailIfReadOnly));
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior = this.FailIfReadOnly01;
+            if (behavior != null)
+            {
+                behavior();
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.FailIfReadOnly();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Util.Fakes.StubMessagePropertyIntercepter>(this, "FailIfReadOnly");
+        }
+
+        /// <summary>Sets the stub of MessagePropertyIntercepter.GetObjectProperty(String name)</summary>
+        protected override object GetObjectProperty(string name)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Apache.NMS.Util.MessagePropertyIntercepter), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>(this.GetObjectProperty), name);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> behavior = this.GetObjectPropertyString;
+            if (behavior != null)
+            {
+                return behavior(name);
+            }
+            if (this.___callBase)
+            {
+                return base.GetObjectProperty(name);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessagePropertyIntercepter, object>(this, "GetObjectProperty");
+        }
+
         private void InitializeStub()
         {
         }
@@ -95,6 +139,30 @@ namespace Apache.NMS.Util.Fakes
             {
                 this.___instanceObserver = value;
             }
+        }
+
+        /// <summary>Sets the stub of MessagePropertyIntercepter.SetObjectProperty(String name, Object value)</summary>
+        protected override void SetObjectProperty(string name, object value)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+            {
+                observer.Enter(typeof(global::Apache.NMS.Util.MessagePropertyIntercepter), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>(this.SetObjectProperty), name, value);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> behavior = this.SetObjectPropertyStringObject;
+            if (behavior != null)
+            {
+                behavior(name, value);
+                return;
+            }
+            // With CallBase true the base SetObjectProperty runs, and its call to FailIfReadOnly
+            // comes back through the override above.
+            if (this.___callBase)
+            {
+                base.SetObjectProperty(name, value);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Util.Fakes.StubMessagePropertyIntercepter>(this, "SetObjectProperty");
         }
     }
 }
