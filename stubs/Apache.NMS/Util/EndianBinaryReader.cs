@@ -1,13 +1,14 @@
 // Stand-in for Apache.NMS: no registry serves that library here, so this declares what src/ calls, written from its callers.
 using System;
 using System.IO;
+using System.Text;
 
 namespace Apache.NMS.Util
 {
-    /// <summary>A BinaryReader that reads back what EndianBinaryWriter writes: big-endian numbers, UTF-16 chars.</summary>
+    /// <summary>A BinaryReader that reads back what EndianBinaryWriter writes: big-endian numbers, big-endian UTF-16 chars.</summary>
     public class EndianBinaryReader : BinaryReader
     {
-        public EndianBinaryReader(Stream input) : base(input)
+        public EndianBinaryReader(Stream input) : base(input, Encoding.BigEndianUnicode)
         {
         }
 

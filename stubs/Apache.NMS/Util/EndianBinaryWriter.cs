@@ -1,6 +1,7 @@
 // Stand-in for Apache.NMS: no registry serves that library here, so this declares what src/ calls, written from its callers.
 using System;
 using System.IO;
+using System.Text;
 
 namespace Apache.NMS.Util
 {
@@ -10,7 +11,7 @@ namespace Apache.NMS.Util
     /// </summary>
     public class EndianBinaryWriter : BinaryWriter
     {
-        public EndianBinaryWriter(Stream output) : base(output)
+        public EndianBinaryWriter(Stream output) : base(output, Encoding.BigEndianUnicode)
         {
         }
 
