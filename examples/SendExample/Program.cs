@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Text;
 using Apache.NMS;
 using Apache.NMS.Fakes;
+using Apache.NMS.Util;
+using Apache.NMS.Util.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 
 namespace SendExample
 {
-    /// <summary>The code under test: sends one order as a bytes message to a queue.</summary>
+    /// <summary>The code under test: sends one order as a bytes message to a queue, stamped with the time it was sent.</summary>
     public static class OrderSender
     {
         public static long Send(IConnectionFactory factory, string queueName, string order)
@@ -17,6 +20,7 @@ namespace SendExample
             ISession session = connection.CreateSession(AcknowledgementMode.AutoAcknowledge);
             IMessageProducer producer = session.CreateProducer(session.GetQueue(queueName));
             IBytesMessage message = session.CreateBytesMessage(Encoding.UTF8.GetBytes(order));
+            message.NMSCorrelationID = queueName + "@" + DateUtils.ToJavaTimeUtc(DateTime.UtcNow);
             producer.Send(message);
             return message.BodyLength;
         }
@@ -42,6 +46,7 @@ namespace SendExample
             CallRecorder recorder = new CallRecorder();
 
             StubIBytesMessage message = new StubIBytesMessage();
+            message.AttachBackingFieldToNMSCorrelationID();
             byte[] content = null;
             message.ContentSetByteArray = value => content = value;
             message.BodyLengthGet = () => content.Length;
@@ -57,7 +62,13 @@ namespace SendExample
             StubIConnectionFactory factory = new StubIConnectionFactory { InstanceObserver = recorder };
             factory.CreateConnection = () => connection;
 
-            long length = OrderSender.Send(factory, queueName, order);
+            long length;
+            // Inside the context the shim detours the clock that the code under test reads, so the stamp is fixed.
+            using (ShimContext.Create())
+            {
+                ShimDateUtils.ToJavaTimeUtcDateTime = now => 1700000000000L;
+                length = OrderSender.Send(factory, queueName, order);
+            }
 
             Console.WriteLine("Calls the observer recorded:");
             foreach (string call in recorder.Calls)
@@ -67,6 +78,7 @@ namespace SendExample
             Console.WriteLine("Sent the stubbed message: " + ReferenceEquals(sent, message));
             Console.WriteLine("Content the message got: " + Encoding.UTF8.GetString(content));
             Console.WriteLine("BodyLength the message returned: " + length);
+            Console.WriteLine("Correlation id, stamped by the shimmed DateUtils: " + ((IMessage)message).NMSCorrelationID);
         }
     }
 }
