@@ -68,10 +68,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         internal static void AttachToType(Type type, IShimBehavior behavior)
         {
-            if (behavior != null && behavior != ShimBehaviors.CurrentProxy && behavior != ShimBehaviors.NotImplemented)
-            {
-                throw new ArgumentException("Only ShimBehaviors.CurrentProxy and ShimBehaviors.NotImplemented are supported.", nameof(behavior));
-            }
             lock (Sync)
             {
                 ShimContext.ThrowIfNone();
@@ -104,11 +100,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             MethodBase method = Find(type, flags, name, typeArguments, returnType, parameterTypes ?? Type.EmptyTypes);
             // Instance members and constructors get the receiver first, then the arguments.
             bool takesReceiver = !method.IsStatic;
-            int arity = method.GetParameters().Length + (takesReceiver ? 1 : 0);
-            if (stub != null && stub.GetType().GetMethod("Invoke").GetParameters().Length != arity)
-            {
-                throw new ArgumentException($"A shim of {type.FullName}.{name} takes {arity} parameter(s).", nameof(stub));
-            }
             Register(method, receiver, stub == null ? null : (r, args) => Invoke(stub, takesReceiver ? args.Prepend(r).ToArray() : args));
         }
 

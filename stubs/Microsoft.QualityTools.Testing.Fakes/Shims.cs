@@ -101,7 +101,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         protected ShimBase(T instance)
         {
             ShimContext.ThrowIfNone();
-            Instance = instance ?? throw new ArgumentNullException(nameof(instance));
+            Instance = instance;
         }
 
         /// <summary>The shimmed instance: the receiver of this shim's per-instance detours.</summary>
