@@ -17,41 +17,6 @@ namespace Apache.NMS.Fakes.Tests
 {
     public class ClassStubTests
     {
-        /// <summary>Answers every member with Value and records the member names it was asked for.</summary>
-        private sealed class Behavior : IStubBehavior
-        {
-            public object Value;
-            public readonly List<string> Names = new List<string>();
-
-            public TResult Result<TStub, TResult>(TStub target, string name) where TStub : IStub
-            {
-                Names.Add(name);
-                return (TResult)Value;
-            }
-
-            public void VoidResult<TStub>(TStub target, string name) where TStub : IStub
-            {
-                Names.Add(name);
-            }
-
-            public bool TryGetValue<TValue>(object name, out TValue value)
-            {
-                value = default(TValue);
-                return false;
-            }
-        }
-
-        /// <summary>Records each reported call as DeclaringType.Member.</summary>
-        private sealed class Recorder : IStubObserver
-        {
-            public readonly List<string> Calls = new List<string>();
-
-            public void Enter(Type stubbedType, Delegate stubCall, params object[] args)
-            {
-                Calls.Add(stubbedType.Name + "." + stubCall.Method.Name);
-            }
-        }
-
         /// <summary>A provider factory for NMSConnectionFactory to find; it keeps what it was made with.</summary>
         public sealed class ProviderFactory : StubIConnectionFactory
         {
@@ -77,7 +42,7 @@ namespace Apache.NMS.Fakes.Tests
             policy.RedeliveryDelayInt32 = counter => -counter;
             Assert.Equal(-2, policy.RedeliveryDelay(2));
 
-            Behavior behavior = new Behavior { Value = 7 };
+            FixedBehavior behavior = new FixedBehavior { GivesBackingValue = false, Value = 7 };
             policy.RedeliveryDelayInt32 = null;
             policy.CallBase = false;
             policy.InstanceBehavior = behavior;
@@ -118,7 +83,7 @@ namespace Apache.NMS.Fakes.Tests
             writer.WriteInt16 = value => intercepted.Add(value);
             writer.Write((short)5);
             writer.CallBase = false;
-            writer.InstanceBehavior = new Behavior();
+            writer.InstanceBehavior = new FixedBehavior { GivesBackingValue = false };
             writer.Write(6L);
             Assert.Equal(new short[] { 5 }, intercepted);
             Assert.Equal(new byte[] { 1, 2, 3, 4, 0, 0, 0, 2, 0, (byte)'n', 0, 0xE9 }, stream.ToArray());
@@ -130,7 +95,7 @@ namespace Apache.NMS.Fakes.Tests
             reader.ReadInt3201 = () => 9;
             Assert.Equal(9, reader.ReadInt32());
             reader.CallBase = false;
-            reader.InstanceBehavior = new Behavior { Value = 'x' };
+            reader.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = 'x' };
             Assert.Equal('x', reader.ReadChar());
             Assert.Equal(12, stream.Position);
         }
@@ -184,10 +149,10 @@ namespace Apache.NMS.Fakes.Tests
 
             map.GetValueString = null;
             map.CallBase = false;
-            map.InstanceBehavior = new Behavior { Value = "answer" };
+            map.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = "answer" };
             Assert.Equal("answer", map.ToString());
             map.SetInt("m", 1);
-            Assert.Equal(new[] { "ToString", "CheckValidType", "SetValue" }, ((Behavior)map.InstanceBehavior).Names);
+            Assert.Equal(new[] { "ToString", "CheckValidType", "SetValue" }, ((FixedBehavior)map.InstanceBehavior).Names);
         }
 
         [Fact]
@@ -227,7 +192,7 @@ namespace Apache.NMS.Fakes.Tests
             readOnly.SetInt("x", 1);
             Assert.Equal(1, properties.GetInt("x"));
 
-            StubPrimitiveMapInterceptor answered = new StubPrimitiveMapInterceptor(message, properties, false, false) { InstanceBehavior = new Behavior { Value = 3 } };
+            StubPrimitiveMapInterceptor answered = new StubPrimitiveMapInterceptor(message, properties, false, false) { InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = 3 } };
             Assert.Equal(3, answered.GetInt("a"));
             answered.SetInt("y", 2);
             Assert.False(properties.Contains("y"));
@@ -240,7 +205,7 @@ namespace Apache.NMS.Fakes.Tests
         {
             PrimitiveMap properties = new PrimitiveMap();
             StubIMessage message = MessageWith(properties);
-            Recorder recorder = new Recorder();
+            RecordingObserver recorder = new RecordingObserver();
             StubMessagePropertyIntercepter intercepter = new StubMessagePropertyIntercepter(message, ((IMessage)message).Properties) { CallBase = true, InstanceObserver = recorder };
             intercepter.SetString("NMSType", "order");
             intercepter["k"] = 1;
@@ -248,7 +213,7 @@ namespace Apache.NMS.Fakes.Tests
             Assert.Equal("order", intercepter.GetString("NMSType"));
             Assert.Equal(1, properties.GetInt("k"));
             Assert.False(properties.Contains("NMSType"));
-            Assert.Equal(new[] { "MessagePropertyIntercepter.SetObjectProperty", "PrimitiveMapInterceptor.FailIfReadOnly" }, recorder.Calls.Take(2));
+            Assert.Equal(new[] { "MessagePropertyIntercepter.SetObjectProperty", "PrimitiveMapInterceptor.FailIfReadOnly" }, recorder.Calls.Take(2).Select(call => call.Type.Name + "." + call.Call.Method.Name));
             Assert.Throws<MessageFormatException>(() => intercepter.SetBytes("b", new byte[1]));
 
             StubMessagePropertyIntercepter readOnly = new StubMessagePropertyIntercepter(message, properties, true) { CallBase = true };
@@ -259,7 +224,7 @@ namespace Apache.NMS.Fakes.Tests
             Assert.Equal(2, properties.GetInt("k"));
 
             readOnly.CallBase = false;
-            readOnly.InstanceBehavior = new Behavior { Value = "answer" };
+            readOnly.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = "answer" };
             Assert.Equal("answer", readOnly.GetString("NMSType"));
         }
 
@@ -305,7 +270,7 @@ namespace Apache.NMS.Fakes.Tests
             Assert.Equal(new byte[] { 7 }, transformation.TransformMessage<IBytesMessage>(bytes).Content);
             Assert.Equal(new IMessage[] { bytes }, copied);
 
-            Behavior behavior = new Behavior { Value = new StubIMessage() };
+            FixedBehavior behavior = new FixedBehavior { GivesBackingValue = false, Value = new StubIMessage() };
             transformation.CopyPropertiesIMessageIMessage = null;
             transformation.CallBase = false;
             transformation.InstanceBehavior = behavior;
@@ -340,7 +305,7 @@ namespace Apache.NMS.Fakes.Tests
             connection.MessageGet = () => "from delegate";
             Assert.Equal("from delegate", connection.Message);
             selector.CallBase = false;
-            selector.InstanceBehavior = new Behavior { Value = "from behavior" };
+            selector.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = "from behavior" };
             Assert.Equal("from behavior", selector.Message);
         }
 
