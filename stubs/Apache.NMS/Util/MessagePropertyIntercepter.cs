@@ -1,6 +1,4 @@
 // Stand-in for Apache.NMS: no registry serves that library here, so this declares what src/ calls, written from its callers.
-using System;
-
 namespace Apache.NMS.Util
 {
     /// <summary>
@@ -9,8 +7,6 @@ namespace Apache.NMS.Util
     /// </summary>
     public class MessagePropertyIntercepter : PrimitiveMapInterceptor
     {
-        private static readonly string[] Headers = { "NMSCorrelationID", "NMSMessageId", "NMSType" };
-
         private readonly IMessage message;
 
         public MessagePropertyIntercepter(IMessage message, IPrimitiveMap properties) : this(message, properties, false)
@@ -39,25 +35,29 @@ namespace Apache.NMS.Util
 
         protected override void SetObjectProperty(string name, object value)
         {
-            if (Array.IndexOf(Headers, name) < 0)
-            {
-                base.SetObjectProperty(name, value);
-                return;
-            }
-            FailIfReadOnly();
-            PrimitiveMap.CheckType(value, typeof(string));
             switch (name)
             {
                 case "NMSCorrelationID":
-                    message.NMSCorrelationID = (string)value;
+                    message.NMSCorrelationID = HeaderValue(value);
                     break;
                 case "NMSMessageId":
-                    message.NMSMessageId = (string)value;
+                    message.NMSMessageId = HeaderValue(value);
+                    break;
+                case "NMSType":
+                    message.NMSType = HeaderValue(value);
                     break;
                 default:
-                    message.NMSType = (string)value;
+                    base.SetObjectProperty(name, value);
                     break;
             }
+        }
+
+        /// <summary>The value for a string header, once the map is known to be writable.</summary>
+        private string HeaderValue(object value)
+        {
+            FailIfReadOnly();
+            PrimitiveMap.CheckType(value, typeof(string));
+            return (string)value;
         }
     }
 }
