@@ -270,6 +270,12 @@ namespace Apache.NMS.Fakes.Tests
             Assert.Equal(new byte[] { 7 }, transformation.TransformMessage<IBytesMessage>(bytes).Content);
             Assert.Equal(new IMessage[] { bytes }, copied);
 
+            Queue<object> values = new Queue<object>(new object[] { 1, "two", null });
+            List<object> streamed = new List<object>();
+            transformation.DoCreateStreamMessage01 = () => new StubIStreamMessage { WriteObjectObject = streamed.Add };
+            transformation.TransformMessage<IStreamMessage>(new StubIStreamMessage { ReadObject = values.Dequeue });
+            Assert.Equal(new object[] { 1, "two" }, streamed);
+
             FixedBehavior behavior = new FixedBehavior { GivesBackingValue = false, Value = new StubIMessage() };
             transformation.CopyPropertiesIMessageIMessage = null;
             transformation.CallBase = false;

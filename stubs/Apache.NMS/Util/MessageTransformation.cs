@@ -100,15 +100,16 @@ namespace Apache.NMS.Util
             }
         }
 
-        /// <summary>Reads the source stream message from its start to its end, writing each value to the copy.</summary>
+        /// <summary>Reads the source stream message from its start to its end (a null value or MessageEOFException), writing each value to the copy.</summary>
         private static void CopyStream(IStreamMessage from, IStreamMessage to)
         {
             from.Reset();
             try
             {
-                while (true)
+                object value;
+                while ((value = from.ReadObject()) != null)
                 {
-                    to.WriteObject(from.ReadObject());
+                    to.WriteObject(value);
                 }
             }
             catch (MessageEOFException)
