@@ -176,8 +176,8 @@ namespace Apache.NMS.Fakes
             // delegate if one is set, otherwise defer to the instance behavior. The observer sees
             // the call before the delegate runs, so a call is still recorded when the delegate
             // throws.
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 // The argument array matches the parameter list in order. Here it is empty because
                 // the method takes no arguments.
@@ -189,7 +189,7 @@ namespace Apache.NMS.Fakes
                 // interface method, whether or not a test delegate is set.
                 FakesDelegates.Func<bool> hookDelegate =
                     new FakesDelegates.Func<bool>(((IBytesMessage) this).ReadBoolean);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             // The field is copied to a local before the null check. Another thread clearing the
             // field between the check and the call cannot cause a null invocation.
@@ -207,15 +207,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadByte()</summary>
         byte IBytesMessage.ReadByte()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<byte> hookDelegate =
                     new FakesDelegates.Func<byte>(((IBytesMessage) this).ReadByte);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadByte;
             if (behaviorDelegate != null)
@@ -229,8 +229,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadBytes(System.Byte[] value)</summary>
         int IBytesMessage.ReadBytes(byte[] value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 // Arguments are captured before the test delegate runs. The observer sees the
                 // buffer reference as passed in, not whatever the delegate later writes into it.
@@ -240,7 +240,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Func<byte[], int> hookDelegate =
                     new FakesDelegates.Func<byte[], int>(((IBytesMessage) this).ReadBytes);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadBytesByteArray;
             if (behaviorDelegate != null)
@@ -257,8 +257,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadBytes(System.Byte[] value, System.Int32 length)</summary>
         int IBytesMessage.ReadBytes(byte[] value, int length)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -269,7 +269,7 @@ namespace Apache.NMS.Fakes
                 // so the observer is told which overload was called even though the names match.
                 FakesDelegates.Func<byte[], int, int> hookDelegate =
                     new FakesDelegates.Func<byte[], int, int>(((IBytesMessage) this).ReadBytes);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadBytesByteArrayInt32;
             if (behaviorDelegate != null)
@@ -285,15 +285,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadChar()</summary>
         char IBytesMessage.ReadChar()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<char> hookDelegate =
                     new FakesDelegates.Func<char>(((IBytesMessage) this).ReadChar);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadChar;
             if (behaviorDelegate != null)
@@ -307,15 +307,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadDouble()</summary>
         double IBytesMessage.ReadDouble()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<double> hookDelegate =
                     new FakesDelegates.Func<double>(((IBytesMessage) this).ReadDouble);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadDouble;
             if (behaviorDelegate != null)
@@ -329,15 +329,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadInt16()</summary>
         short IBytesMessage.ReadInt16()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<short> hookDelegate =
                     new FakesDelegates.Func<short>(((IBytesMessage) this).ReadInt16);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadInt16;
             if (behaviorDelegate != null)
@@ -351,14 +351,14 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadInt32()</summary>
         int IBytesMessage.ReadInt32()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<int> hookDelegate = new FakesDelegates.Func<int>(((IBytesMessage) this).ReadInt32);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadInt32;
             if (behaviorDelegate != null)
@@ -372,15 +372,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadInt64()</summary>
         long IBytesMessage.ReadInt64()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<long> hookDelegate =
                     new FakesDelegates.Func<long>(((IBytesMessage) this).ReadInt64);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadInt64;
             if (behaviorDelegate != null)
@@ -394,15 +394,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadSingle()</summary>
         float IBytesMessage.ReadSingle()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<float> hookDelegate =
                     new FakesDelegates.Func<float>(((IBytesMessage) this).ReadSingle);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadSingle;
             if (behaviorDelegate != null)
@@ -416,15 +416,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.ReadString()</summary>
         string IBytesMessage.ReadString()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Func<string> hookDelegate =
                     new FakesDelegates.Func<string>(((IBytesMessage) this).ReadString);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ReadString;
             if (behaviorDelegate != null)
@@ -438,8 +438,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.Reset()</summary>
         void IBytesMessage.Reset()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -447,7 +447,7 @@ namespace Apache.NMS.Fakes
                 // Void members follow the same order as the value-returning ones. The only
                 // difference is that the fallback is VoidResult, with no value to return.
                 FakesDelegates.Action hookDelegate = new FakesDelegates.Action(((IBytesMessage) this).Reset);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = Reset;
             if (behaviorDelegate != null)
@@ -461,8 +461,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteBoolean(System.Boolean value)</summary>
         void IBytesMessage.WriteBoolean(bool value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 // Value-type arguments are boxed into the object array, so the observer receives
                 // copies. Changing the array cannot alter the value the delegate gets.
@@ -472,7 +472,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<bool> hookDelegate =
                     new FakesDelegates.Action<bool>(((IBytesMessage) this).WriteBoolean);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteBooleanBoolean;
             if (behaviorDelegate != null)
@@ -486,8 +486,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteByte(System.Byte value)</summary>
         void IBytesMessage.WriteByte(byte value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -495,7 +495,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<byte> hookDelegate =
                     new FakesDelegates.Action<byte>(((IBytesMessage) this).WriteByte);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteByteByte;
             if (behaviorDelegate != null)
@@ -509,8 +509,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteBytes(System.Byte[] value)</summary>
         void IBytesMessage.WriteBytes(byte[] value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -518,7 +518,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<byte[]> hookDelegate =
                     new FakesDelegates.Action<byte[]>(((IBytesMessage) this).WriteBytes);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteBytesByteArray;
             if (behaviorDelegate != null)
@@ -532,8 +532,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteBytes(System.Byte[] value, System.Int32 offset, System.Int32 length)</summary>
         void IBytesMessage.WriteBytes(byte[] value, int offset, int length)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 // The order is value, offset, length, as in the interface signature. An observer
                 // reading arguments by position depends on this order.
@@ -547,7 +547,7 @@ namespace Apache.NMS.Fakes
                 // WriteBytes.
                 FakesDelegates.Action<byte[], int, int> hookDelegate =
                     new FakesDelegates.Action<byte[], int, int>(((IBytesMessage) this).WriteBytes);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteBytesByteArrayInt32Int32;
             if (behaviorDelegate != null)
@@ -561,8 +561,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteChar(System.Char value)</summary>
         void IBytesMessage.WriteChar(char value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -570,7 +570,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<char> hookDelegate =
                     new FakesDelegates.Action<char>(((IBytesMessage) this).WriteChar);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteCharChar;
             if (behaviorDelegate != null)
@@ -584,8 +584,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteDouble(System.Double value)</summary>
         void IBytesMessage.WriteDouble(double value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -593,7 +593,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<double> hookDelegate =
                     new FakesDelegates.Action<double>(((IBytesMessage) this).WriteDouble);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteDoubleDouble;
             if (behaviorDelegate != null)
@@ -607,8 +607,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteInt16(System.Int16 value)</summary>
         void IBytesMessage.WriteInt16(short value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -616,7 +616,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<short> hookDelegate =
                     new FakesDelegates.Action<short>(((IBytesMessage) this).WriteInt16);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteInt16Int16;
             if (behaviorDelegate != null)
@@ -630,15 +630,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteInt32(System.Int32 value)</summary>
         void IBytesMessage.WriteInt32(int value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                     value
                 };
                 FakesDelegates.Action<int> hookDelegate = new FakesDelegates.Action<int>(((IBytesMessage) this).WriteInt32);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteInt32Int32;
             if (behaviorDelegate != null)
@@ -652,8 +652,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteInt64(System.Int64 value)</summary>
         void IBytesMessage.WriteInt64(long value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -661,7 +661,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<long> hookDelegate =
                     new FakesDelegates.Action<long>(((IBytesMessage) this).WriteInt64);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteInt64Int64;
             if (behaviorDelegate != null)
@@ -675,8 +675,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteObject(System.Object value)</summary>
         void IBytesMessage.WriteObject(object value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -684,7 +684,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<object> hookDelegate =
                     new FakesDelegates.Action<object>(((IBytesMessage) this).WriteObject);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteObjectObject;
             if (behaviorDelegate != null)
@@ -698,8 +698,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteSingle(System.Single value)</summary>
         void IBytesMessage.WriteSingle(float value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -707,7 +707,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<float> hookDelegate =
                     new FakesDelegates.Action<float>(((IBytesMessage) this).WriteSingle);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteSingleSingle;
             if (behaviorDelegate != null)
@@ -721,8 +721,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IBytesMessage.WriteString(System.String value)</summary>
         void IBytesMessage.WriteString(string value)
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -730,7 +730,7 @@ namespace Apache.NMS.Fakes
                 };
                 FakesDelegates.Action<string> hookDelegate =
                     new FakesDelegates.Action<string>(((IBytesMessage) this).WriteString);
-                hook.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IBytesMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = WriteStringString;
             if (behaviorDelegate != null)
@@ -744,8 +744,8 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessage.Acknowledge()</summary>
         void IMessage.Acknowledge()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
@@ -754,7 +754,7 @@ namespace Apache.NMS.Fakes
                 // observer filtering by interface must look for IMessage to see acknowledge, clear
                 // and header calls.
                 FakesDelegates.Action hookDelegate = new FakesDelegates.Action(((IMessage) this).Acknowledge);
-                hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = Acknowledge;
             if (behaviorDelegate != null)
@@ -768,14 +768,14 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessage.ClearBody()</summary>
         void IMessage.ClearBody()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Action hookDelegate = new FakesDelegates.Action(((IMessage) this).ClearBody);
-                hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ClearBody;
             if (behaviorDelegate != null)
@@ -789,14 +789,14 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessage.ClearProperties()</summary>
         void IMessage.ClearProperties()
         {
-            var hook = ((IStubObservable) this).InstanceObserver;
-            if (hook != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
                 var inParameters = new object[]
                 {
                 };
                 FakesDelegates.Action hookDelegate = new FakesDelegates.Action(((IMessage) this).ClearProperties);
-                hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                observer.Enter(typeof (IMessage), hookDelegate, inParameters);
             }
             var behaviorDelegate = ClearProperties;
             if (behaviorDelegate != null)
@@ -814,8 +814,8 @@ namespace Apache.NMS.Fakes
             {
                 // BodyLength has no attach step, so it never gets backing storage. Without
                 // BodyLengthGet it always goes to the instance behavior.
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -829,7 +829,7 @@ namespace Apache.NMS.Fakes
                             typeof (IBytesMessage),
                             "BodyLength", true /* is the property getter */,
                             typeof (long));
-                    hook.Enter(typeof (IBytesMessage), hookDelegate,
+                    observer.Enter(typeof (IBytesMessage), hookDelegate,
                         inParameters);
                 }
                 var behaviorDelegate = BodyLengthGet;
@@ -871,8 +871,8 @@ namespace Apache.NMS.Fakes
                 // it. After that both delegates are non-null and later calls change nothing, so a
                 // behavior swapped in afterwards no longer affects this property.
                 AttachBackingFieldToContent();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -883,7 +883,7 @@ namespace Apache.NMS.Fakes
                             typeof (IBytesMessage),
                             "Content", true /* is the property getter */,
                             typeof (byte[]));
-                    hook.Enter(typeof (IBytesMessage), hookDelegate,
+                    observer.Enter(typeof (IBytesMessage), hookDelegate,
                         inParameters);
                 }
                 var behaviorDelegate = ContentGet;
@@ -899,8 +899,8 @@ namespace Apache.NMS.Fakes
                 // The setter attaches too, so a write before any read still lands in the backing
                 // storage and is not sent to the behavior.
                 AttachBackingFieldToContent();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -914,7 +914,7 @@ namespace Apache.NMS.Fakes
                             typeof (IBytesMessage),
                             "Content", false /* is the property getter */,
                             typeof (byte[]));
-                    hook.Enter(typeof (IBytesMessage), hookDelegate,
+                    observer.Enter(typeof (IBytesMessage), hookDelegate,
                         inParameters);
                 }
                 // Once backing storage is attached, the written value is kept here. Without
@@ -955,8 +955,8 @@ namespace Apache.NMS.Fakes
                 // This lazily attaches backing storage before the observer is notified. A get on a
                 // fresh stub may therefore first ask the behavior for an initial value.
                 AttachBackingFieldToNMSCorrelationID();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -967,7 +967,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSCorrelationID",
                             true /* is the property getter */, typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSCorrelationIDGet;
                 if (behaviorDelegate != null)
@@ -982,8 +982,8 @@ namespace Apache.NMS.Fakes
                 // A write before any read also triggers the attach, so the value is kept rather
                 // than handed to the behavior.
                 AttachBackingFieldToNMSCorrelationID();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -995,7 +995,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSCorrelationID",
                             false /* is the property getter */, typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSCorrelationIDSetString;
                 if (behaviorDelegate != null)
@@ -1029,8 +1029,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSDeliveryMode();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1042,7 +1042,7 @@ namespace Apache.NMS.Fakes
                             "NMSDeliveryMode",
                             true /* is the property getter */,
                             typeof (MsgDeliveryMode));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSDeliveryModeGet;
                 if (behaviorDelegate != null)
@@ -1056,8 +1056,8 @@ namespace Apache.NMS.Fakes
             {
                 // This attaches storage before the set, in the same way as the getter.
                 AttachBackingFieldToNMSDeliveryMode();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1069,7 +1069,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSDeliveryMode", false /* is the property getter */,
                             typeof (MsgDeliveryMode));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSDeliveryModeSetMsgDeliveryMode;
                 if (behaviorDelegate != null)
@@ -1103,8 +1103,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSDestination();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1115,7 +1115,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSDestination", true /* is the property getter */,
                             typeof (IDestination));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSDestinationGet;
                 if (behaviorDelegate != null)
@@ -1128,8 +1128,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSDestination();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1141,7 +1141,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSDestination", false /* is the property getter */,
                             typeof (IDestination));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSDestinationSetIDestination;
                 if (behaviorDelegate != null)
@@ -1175,8 +1175,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSMessageId();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1187,7 +1187,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSMessageId", true /* is the property getter */,
                             typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSMessageIdGet;
                 if (behaviorDelegate != null)
@@ -1200,8 +1200,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSMessageId();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1213,7 +1213,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSMessageId", false /* is the property getter */,
                             typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSMessageIdSetString;
                 if (behaviorDelegate != null)
@@ -1247,8 +1247,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSPriority();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1259,7 +1259,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSPriority", true /* is the property getter */,
                             typeof (MsgPriority));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSPriorityGet;
                 if (behaviorDelegate != null)
@@ -1272,8 +1272,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSPriority();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1285,7 +1285,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSPriority", false /* is the property getter */,
                             typeof (MsgPriority));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSPrioritySetMsgPriority;
                 if (behaviorDelegate != null)
@@ -1319,8 +1319,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSRedelivered();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1331,7 +1331,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSRedelivered", true /* is the property getter */,
                             typeof (bool));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSRedeliveredGet;
                 if (behaviorDelegate != null)
@@ -1344,8 +1344,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSRedelivered();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1357,7 +1357,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSRedelivered", false /* is the property getter */,
                             typeof (bool));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSRedeliveredSetBoolean;
                 if (behaviorDelegate != null)
@@ -1391,8 +1391,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSReplyTo();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1403,7 +1403,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSReplyTo", true /* is the property getter */,
                             typeof (IDestination));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSReplyToGet;
                 if (behaviorDelegate != null)
@@ -1416,8 +1416,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSReplyTo();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1429,7 +1429,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSReplyTo", false /* is the property getter */,
                             typeof (IDestination));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSReplyToSetIDestination;
                 if (behaviorDelegate != null)
@@ -1463,8 +1463,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSTimeToLive();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1475,7 +1475,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSTimeToLive", true /* is the property getter */,
                             typeof (TimeSpan));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTimeToLiveGet;
                 if (behaviorDelegate != null)
@@ -1488,8 +1488,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSTimeToLive();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1501,7 +1501,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSTimeToLive", false /* is the property getter */,
                             typeof (TimeSpan));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTimeToLiveSetTimeSpan;
                 if (behaviorDelegate != null)
@@ -1535,8 +1535,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSTimestamp();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1547,7 +1547,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSTimestamp", true /* is the property getter */,
                             typeof (DateTime));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTimestampGet;
                 if (behaviorDelegate != null)
@@ -1560,8 +1560,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSTimestamp();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1573,7 +1573,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSTimestamp", false /* is the property getter */,
                             typeof (DateTime));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTimestampSetDateTime;
                 if (behaviorDelegate != null)
@@ -1607,8 +1607,8 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToNMSType();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1619,7 +1619,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSType", true /* is the property getter */,
                             typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTypeGet;
                 if (behaviorDelegate != null)
@@ -1632,8 +1632,8 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToNMSType();
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1645,7 +1645,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "NMSType", false /* is the property getter */,
                             typeof (string));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = NMSTypeSetString;
                 if (behaviorDelegate != null)
@@ -1664,8 +1664,8 @@ namespace Apache.NMS.Fakes
             {
                 // Properties is read-only and has no attach step. Without PropertiesGet, each get
                 // asks the instance behavior, so repeated gets need not return the same map.
-                var hook = ((IStubObservable) this).InstanceObserver;
-                if (hook != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     var inParameters = new object[]
                     {
@@ -1676,7 +1676,7 @@ namespace Apache.NMS.Fakes
                             typeof (IMessage),
                             "Properties", true /* is the property getter */,
                             typeof (IPrimitiveMap));
-                    hook.Enter(typeof (IMessage), hookDelegate, inParameters);
+                    observer.Enter(typeof (IMessage), hookDelegate, inParameters);
                 }
                 var behaviorDelegate = PropertiesGet;
                 if (behaviorDelegate != null)
