@@ -655,9 +655,9 @@ namespace Apache.NMS.Fakes
             // nothing every time it runs. The pair is also created only when the behavior's
             // TryGetValue reports a value to start from. Otherwise both fields stay null and every
             // access falls through to the behavior's Result and VoidResult.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if (this.NMSCorrelationIDSetString == null && this.NMSCorrelationIDGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSCorrelationIDSetString == null && this.NMSCorrelationIDGet == null && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter come from one holder, so a value set through the interface is
                 // the value the next get returns. For example, setting NMSCorrelationID to "a" and
@@ -730,9 +730,9 @@ namespace Apache.NMS.Fakes
         {
             // Same rule as for NMSCorrelationID. The holder is created only when both
             // NMSDeliveryMode delegates are null and the behavior offers a starting value.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             MsgDeliveryMode value;
-            if (this.NMSDeliveryModeSetMsgDeliveryMode == null && this.NMSDeliveryModeGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSDeliveryModeSetMsgDeliveryMode == null && this.NMSDeliveryModeGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<MsgDeliveryMode>(value);
                 this.NMSDeliveryModeGet = holder.GetGetter();
@@ -790,9 +790,9 @@ namespace Apache.NMS.Fakes
             // The pair is attached only when neither NMSDestination delegate is set and the
             // behavior supplies a starting value. The holder stores the reference that is set, so
             // a get returns that same destination instance.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             IDestination value;
-            if (this.NMSDestinationSetIDestination == null && this.NMSDestinationGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSDestinationSetIDestination == null && this.NMSDestinationGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<IDestination>(value);
                 this.NMSDestinationGet = holder.GetGetter();
@@ -847,9 +847,9 @@ namespace Apache.NMS.Fakes
         {
             // NMSMessageId gets its backing field on the same conditions as the other header
             // properties. The holder is never re-seeded once it exists.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if (this.NMSMessageIdSetString == null && this.NMSMessageIdGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSMessageIdSetString == null && this.NMSMessageIdGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<string>(value);
                 this.NMSMessageIdGet = holder.GetGetter();
@@ -904,9 +904,9 @@ namespace Apache.NMS.Fakes
         {
             // The holder stores the last MsgPriority written, and the starting value comes from
             // the behavior's TryGetValue.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             MsgPriority value;
-            if (this.NMSPrioritySetMsgPriority == null && this.NMSPriorityGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSPrioritySetMsgPriority == null && this.NMSPriorityGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<MsgPriority>(value);
                 this.NMSPriorityGet = holder.GetGetter();
@@ -961,9 +961,9 @@ namespace Apache.NMS.Fakes
         {
             // A holder for NMSRedelivered is made only if the behavior yields a starting bool.
             // Otherwise gets go to the behavior's Result on every access.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if (this.NMSRedeliveredSetBoolean == null && this.NMSRedeliveredGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSRedeliveredSetBoolean == null && this.NMSRedeliveredGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<bool>(value);
                 this.NMSRedeliveredGet = holder.GetGetter();
@@ -1018,9 +1018,9 @@ namespace Apache.NMS.Fakes
         {
             // NMSReplyTo has its own holder, separate from NMSDestination's, even though both have
             // the type IDestination. Setting one never changes the other.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             IDestination value;
-            if (this.NMSReplyToSetIDestination == null && this.NMSReplyToGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSReplyToSetIDestination == null && this.NMSReplyToGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<IDestination>(value);
                 this.NMSReplyToGet = holder.GetGetter();
@@ -1074,9 +1074,9 @@ namespace Apache.NMS.Fakes
         public void AttachBackingFieldToNMSTimeToLive()
         {
             // The stored TimeSpan is returned as set, and this stub does no range check on it.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.TimeSpan value;
-            if (this.NMSTimeToLiveSetTimeSpan == null && this.NMSTimeToLiveGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSTimeToLiveSetTimeSpan == null && this.NMSTimeToLiveGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.TimeSpan>(value);
                 this.NMSTimeToLiveGet = holder.GetGetter();
@@ -1131,9 +1131,9 @@ namespace Apache.NMS.Fakes
         {
             // The stored DateTime is returned exactly as written, and this stub performs no
             // conversion on it.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             System.DateTime value;
-            if (this.NMSTimestampSetDateTime == null && this.NMSTimestampGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSTimestampSetDateTime == null && this.NMSTimestampGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<System.DateTime>(value);
                 this.NMSTimestampGet = holder.GetGetter();
@@ -1189,9 +1189,9 @@ namespace Apache.NMS.Fakes
             // NMSType follows the same attach rule. Once the pair is in place, assigning either
             // delegate field later replaces only that accessor, and the other keeps using the
             // holder.
-            var prop = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if (this.NMSTypeSetString == null && this.NMSTypeGet == null && prop.TryGetValue(this, out value))
+            if (this.NMSTypeSetString == null && this.NMSTypeGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new StubValueHolder<string>(value);
                 this.NMSTypeGet = holder.GetGetter();
