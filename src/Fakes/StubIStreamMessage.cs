@@ -102,8 +102,8 @@ namespace Apache.NMS.Fakes
                 // at the WriteBooleanBoolean field. An observer can then identify the member
                 // called and re-invoke it through the stub, and this works even when no field
                 // delegate is set.
-                var __Delegate2 = new FakesDelegates.Action<System.Boolean>(((IStreamMessage)this).WriteBoolean);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Boolean>(((IStreamMessage)this).WriteBoolean);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             // The field is copied to a local before the null check, so the test thread reassigning
             // WriteBooleanBoolean between the check and the call cannot cause a null delegate
@@ -125,8 +125,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Boolean>(((IStreamMessage)this).ReadBoolean);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Boolean>(((IStreamMessage)this).ReadBoolean);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadBoolean;
             if (__CurrentDelegate != null)
@@ -148,8 +148,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Byte>(((IStreamMessage)this).WriteByte);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Byte>(((IStreamMessage)this).WriteByte);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteByteByte;
             if (__CurrentDelegate != null)
@@ -168,8 +168,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Byte>(((IStreamMessage)this).ReadByte);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Byte>(((IStreamMessage)this).ReadByte);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadByte;
             if (__CurrentDelegate != null)
@@ -188,8 +188,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Byte[]>(((IStreamMessage)this).WriteBytes);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Byte[]>(((IStreamMessage)this).WriteBytes);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteBytesByteArray;
             if (__CurrentDelegate != null)
@@ -208,8 +208,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Byte[], System.Int32, System.Int32>(((IStreamMessage)this).WriteBytes);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value, offset, length);
+                var callDelegate = new FakesDelegates.Action<System.Byte[], System.Int32, System.Int32>(((IStreamMessage)this).WriteBytes);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value, offset, length);
             }
             var __CurrentDelegate = WriteBytesByteArrayInt32Int32;
             if (__CurrentDelegate != null)
@@ -228,11 +228,11 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Byte[], System.Int32>(((IStreamMessage)this).ReadBytes);
+                var callDelegate = new FakesDelegates.Func<System.Byte[], System.Int32>(((IStreamMessage)this).ReadBytes);
                 // The buffer array is passed both to the observer and to the delegate, so a
                 // delegate that fills it changes the same array the caller sees. The int it
                 // returns is handed back unchanged.
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = ReadBytesByteArray;
             if (__CurrentDelegate != null)
@@ -253,8 +253,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Char>(((IStreamMessage)this).WriteChar);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Char>(((IStreamMessage)this).WriteChar);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteCharChar;
             if (__CurrentDelegate != null)
@@ -273,8 +273,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Char>(((IStreamMessage)this).ReadChar);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Char>(((IStreamMessage)this).ReadChar);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadChar;
             if (__CurrentDelegate != null)
@@ -293,8 +293,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Double>(((IStreamMessage)this).WriteDouble);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Double>(((IStreamMessage)this).WriteDouble);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteDoubleDouble;
             if (__CurrentDelegate != null)
@@ -313,8 +313,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Double>(((IStreamMessage)this).ReadDouble);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Double>(((IStreamMessage)this).ReadDouble);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadDouble;
             if (__CurrentDelegate != null)
@@ -333,8 +333,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Int16>(((IStreamMessage)this).WriteInt16);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Int16>(((IStreamMessage)this).WriteInt16);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteInt16Int16;
             if (__CurrentDelegate != null)
@@ -353,8 +353,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Int16>(((IStreamMessage)this).ReadInt16);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Int16>(((IStreamMessage)this).ReadInt16);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadInt16;
             if (__CurrentDelegate != null)
@@ -373,8 +373,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Int32>(((IStreamMessage)this).WriteInt32);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Int32>(((IStreamMessage)this).WriteInt32);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteInt32Int32;
             if (__CurrentDelegate != null)
@@ -393,8 +393,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Int32>(((IStreamMessage)this).ReadInt32);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Int32>(((IStreamMessage)this).ReadInt32);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadInt32;
             if (__CurrentDelegate != null)
@@ -413,8 +413,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Int64>(((IStreamMessage)this).WriteInt64);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Int64>(((IStreamMessage)this).WriteInt64);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteInt64Int64;
             if (__CurrentDelegate != null)
@@ -433,8 +433,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Int64>(((IStreamMessage)this).ReadInt64);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Int64>(((IStreamMessage)this).ReadInt64);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadInt64;
             if (__CurrentDelegate != null)
@@ -453,8 +453,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Object>(((IStreamMessage)this).WriteObject);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Object>(((IStreamMessage)this).WriteObject);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteObjectObject;
             if (__CurrentDelegate != null)
@@ -473,8 +473,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Object>(((IStreamMessage)this).ReadObject);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Object>(((IStreamMessage)this).ReadObject);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadObject;
             if (__CurrentDelegate != null)
@@ -493,8 +493,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.Single>(((IStreamMessage)this).WriteSingle);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.Single>(((IStreamMessage)this).WriteSingle);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteSingleSingle;
             if (__CurrentDelegate != null)
@@ -513,8 +513,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.Single>(((IStreamMessage)this).ReadSingle);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.Single>(((IStreamMessage)this).ReadSingle);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadSingle;
             if (__CurrentDelegate != null)
@@ -533,8 +533,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action<System.String>(((IStreamMessage)this).WriteString);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2, value);
+                var callDelegate = new FakesDelegates.Action<System.String>(((IStreamMessage)this).WriteString);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate, value);
             }
             var __CurrentDelegate = WriteStringString;
             if (__CurrentDelegate != null)
@@ -553,8 +553,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Func<System.String>(((IStreamMessage)this).ReadString);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Func<System.String>(((IStreamMessage)this).ReadString);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = ReadString;
             if (__CurrentDelegate != null)
@@ -573,8 +573,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action(((IStreamMessage)this).Reset);
-                __StubObserver1.Enter(typeof(IStreamMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Action(((IStreamMessage)this).Reset);
+                __StubObserver1.Enter(typeof(IStreamMessage), callDelegate);
             }
             var __CurrentDelegate = Reset;
             if (__CurrentDelegate != null)
@@ -593,10 +593,10 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action(((IMessage)this).Acknowledge);
+                var callDelegate = new FakesDelegates.Action(((IMessage)this).Acknowledge);
                 // Acknowledge, ClearBody and ClearProperties are reported with typeof(IMessage),
                 // the interface that declares them, not IStreamMessage.
-                __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                __StubObserver1.Enter(typeof(IMessage), callDelegate);
             }
             var __CurrentDelegate = Acknowledge;
             if (__CurrentDelegate != null)
@@ -614,8 +614,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action(((IMessage)this).ClearBody);
-                __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Action(((IMessage)this).ClearBody);
+                __StubObserver1.Enter(typeof(IMessage), callDelegate);
             }
             var __CurrentDelegate = ClearBody;
             if (__CurrentDelegate != null)
@@ -633,8 +633,8 @@ namespace Apache.NMS.Fakes
             IStubObserver __StubObserver1 = this.InstanceObserver;
             if (__StubObserver1 != null)
             {
-                var __Delegate2 = new FakesDelegates.Action(((IMessage)this).ClearProperties);
-                __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                var callDelegate = new FakesDelegates.Action(((IMessage)this).ClearProperties);
+                __StubObserver1.Enter(typeof(IMessage), callDelegate);
             }
             var __CurrentDelegate = ClearProperties;
             if (__CurrentDelegate != null)
@@ -684,8 +684,8 @@ namespace Apache.NMS.Fakes
                     // (true selects the getter), not the NMSCorrelationIDGet field. The recorded
                     // call therefore names IMessage.NMSCorrelationID whatever the test has plugged
                     // in.
-                    var __Delegate2 = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSCorrelationID), true, typeof(System.String));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSCorrelationID), true, typeof(System.String));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSCorrelationIDGet;
                 if (__CurrentDelegate != null)
@@ -710,8 +710,8 @@ namespace Apache.NMS.Fakes
                 {
                     // false binds the setter accessor. The value passed to Enter is the one about
                     // to be stored or handed to the setter delegate.
-                    var __Delegate2 = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSCorrelationID), false, typeof(string));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSCorrelationID), false, typeof(string));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSCorrelationIDSetString;
                 if (__CurrentDelegate != null)
@@ -750,8 +750,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>), this, typeof(IMessage), nameof(IMessage.NMSDeliveryMode), true, typeof(Apache.NMS.MsgDeliveryMode));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>), this, typeof(IMessage), nameof(IMessage.NMSDeliveryMode), true, typeof(Apache.NMS.MsgDeliveryMode));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSDeliveryModeGet;
                 if (__CurrentDelegate != null)
@@ -769,8 +769,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>), this, typeof(IMessage), nameof(IMessage.NMSDeliveryMode), false, typeof(MsgDeliveryMode));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>), this, typeof(IMessage), nameof(IMessage.NMSDeliveryMode), false, typeof(MsgDeliveryMode));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSDeliveryModeSetMsgDeliveryMode;
                 if (__CurrentDelegate != null)
@@ -808,8 +808,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSDestination), true, typeof(Apache.NMS.IDestination));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSDestination), true, typeof(Apache.NMS.IDestination));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSDestinationGet;
                 if (__CurrentDelegate != null)
@@ -827,8 +827,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSDestination), false, typeof(IDestination));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSDestination), false, typeof(IDestination));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSDestinationSetIDestination;
                 if (__CurrentDelegate != null)
@@ -865,8 +865,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSMessageId), true, typeof(System.String));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSMessageId), true, typeof(System.String));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSMessageIdGet;
                 if (__CurrentDelegate != null)
@@ -884,8 +884,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSMessageId), false, typeof(string));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSMessageId), false, typeof(string));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSMessageIdSetString;
                 if (__CurrentDelegate != null)
@@ -922,8 +922,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<Apache.NMS.MsgPriority>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.MsgPriority>), this, typeof(IMessage), nameof(IMessage.NMSPriority), true, typeof(Apache.NMS.MsgPriority));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<Apache.NMS.MsgPriority>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.MsgPriority>), this, typeof(IMessage), nameof(IMessage.NMSPriority), true, typeof(Apache.NMS.MsgPriority));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSPriorityGet;
                 if (__CurrentDelegate != null)
@@ -941,8 +941,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<Apache.NMS.MsgPriority>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.MsgPriority>), this, typeof(IMessage), nameof(IMessage.NMSPriority), false, typeof(MsgPriority));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<Apache.NMS.MsgPriority>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.MsgPriority>), this, typeof(IMessage), nameof(IMessage.NMSPriority), false, typeof(MsgPriority));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSPrioritySetMsgPriority;
                 if (__CurrentDelegate != null)
@@ -979,8 +979,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.Boolean>), this, typeof(IMessage), nameof(IMessage.NMSRedelivered), true, typeof(System.Boolean));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.Boolean>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.Boolean>), this, typeof(IMessage), nameof(IMessage.NMSRedelivered), true, typeof(System.Boolean));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSRedeliveredGet;
                 if (__CurrentDelegate != null)
@@ -998,8 +998,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.Boolean>), this, typeof(IMessage), nameof(IMessage.NMSRedelivered), false, typeof(bool));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.Boolean>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.Boolean>), this, typeof(IMessage), nameof(IMessage.NMSRedelivered), false, typeof(bool));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSRedeliveredSetBoolean;
                 if (__CurrentDelegate != null)
@@ -1036,8 +1036,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSReplyTo), true, typeof(Apache.NMS.IDestination));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSReplyTo), true, typeof(Apache.NMS.IDestination));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSReplyToGet;
                 if (__CurrentDelegate != null)
@@ -1055,8 +1055,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSReplyTo), false, typeof(IDestination));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<Apache.NMS.IDestination>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<Apache.NMS.IDestination>), this, typeof(IMessage), nameof(IMessage.NMSReplyTo), false, typeof(IDestination));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSReplyToSetIDestination;
                 if (__CurrentDelegate != null)
@@ -1092,8 +1092,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<System.TimeSpan>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.TimeSpan>), this, typeof(IMessage), nameof(IMessage.NMSTimeToLive), true, typeof(System.TimeSpan));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.TimeSpan>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.TimeSpan>), this, typeof(IMessage), nameof(IMessage.NMSTimeToLive), true, typeof(System.TimeSpan));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSTimeToLiveGet;
                 if (__CurrentDelegate != null)
@@ -1111,8 +1111,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<System.TimeSpan>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.TimeSpan>), this, typeof(IMessage), nameof(IMessage.NMSTimeToLive), false, typeof(TimeSpan));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.TimeSpan>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.TimeSpan>), this, typeof(IMessage), nameof(IMessage.NMSTimeToLive), false, typeof(TimeSpan));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSTimeToLiveSetTimeSpan;
                 if (__CurrentDelegate != null)
@@ -1149,8 +1149,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<System.DateTime>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.DateTime>), this, typeof(IMessage), nameof(IMessage.NMSTimestamp), true, typeof(System.DateTime));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.DateTime>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.DateTime>), this, typeof(IMessage), nameof(IMessage.NMSTimestamp), true, typeof(System.DateTime));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSTimestampGet;
                 if (__CurrentDelegate != null)
@@ -1168,8 +1168,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<System.DateTime>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.DateTime>), this, typeof(IMessage), nameof(IMessage.NMSTimestamp), false, typeof(DateTime));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.DateTime>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.DateTime>), this, typeof(IMessage), nameof(IMessage.NMSTimestamp), false, typeof(DateTime));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSTimestampSetDateTime;
                 if (__CurrentDelegate != null)
@@ -1209,8 +1209,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSType), true, typeof(System.String));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<System.String>), this, typeof(IMessage), nameof(IMessage.NMSType), true, typeof(System.String));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = NMSTypeGet;
                 if (__CurrentDelegate != null)
@@ -1228,8 +1228,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver __StubObserver1 = this.InstanceObserver;
                 if (__StubObserver1 != null)
                 {
-                    var __Delegate2 = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSType), false, typeof(string));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2, value);
+                    var callDelegate = (FakesDelegates.Action<System.String>)StubRuntime.BindProperty(typeof (FakesDelegates.Action<System.String>), this, typeof(IMessage), nameof(IMessage.NMSType), false, typeof(string));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate, value);
                 }
                 var __CurrentDelegate = NMSTypeSetString;
                 if (__CurrentDelegate != null)
@@ -1257,8 +1257,8 @@ namespace Apache.NMS.Fakes
                 {
                     // Properties has no attach step before the observer, unlike the header
                     // properties above.
-                    var __Delegate2 = (FakesDelegates.Func<Apache.NMS.IPrimitiveMap>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IPrimitiveMap>), this, typeof(IMessage), nameof(IMessage.Properties), true, typeof(Apache.NMS.IPrimitiveMap));
-                    __StubObserver1.Enter(typeof(IMessage), __Delegate2);
+                    var callDelegate = (FakesDelegates.Func<Apache.NMS.IPrimitiveMap>)StubRuntime.BindProperty(typeof (FakesDelegates.Func<Apache.NMS.IPrimitiveMap>), this, typeof(IMessage), nameof(IMessage.Properties), true, typeof(Apache.NMS.IPrimitiveMap));
+                    __StubObserver1.Enter(typeof(IMessage), callDelegate);
                 }
                 var __CurrentDelegate = PropertiesGet;
                 if (__CurrentDelegate != null)
