@@ -53,13 +53,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IMessage.Acknowledge()
         {
             // The observer is optional. When it is null, the call proceeds without being recorded.
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The recorded delegate points at the explicit interface method itself. Observers
                 // therefore see the IMessage member, not the stub's public field of the same name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action tmp = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).Acknowledge);
-                inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).Acknowledge);
+                observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
             }
             
             // The public field shares its name with the interface method. Inside this class, the
@@ -82,12 +82,12 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSCorrelationID()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             string backing;
             // The backing value is attached only when neither delegate is set and the behavior
             // yields a value for this instance. A test that assigns either delegate keeps full
             // control, and the stored value is never installed over it.
-            if ((NMSCorrelationIDSetString == null && NMSCorrelationIDGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSCorrelationIDSetString == null && NMSCorrelationIDGet == null && behavior.TryGetValue(this, out backing)))
             {
                 // Getter and setter come from one holder, so a value written through the property
                 // is the value later read back. Both delegates are assigned together, which keeps
@@ -107,16 +107,16 @@ namespace Apache.NMS.Fakes
                 // assigned yet. After the first attachment both delegates are non-null, so later
                 // calls leave the holder alone.
                 this.AttachBackingFieldToNMSCorrelationID();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer receives a delegate bound to the property getter, not the stub
                     // field. A recorded call can then be matched to the interface member even when
                     // a test has replaced the field.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSCorrelationID", true, typeof(string))));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSCorrelationID", true, typeof(string))));
                     // The observer is notified before any custom delegate runs. A call is
                     // therefore recorded even if the test's delegate throws.
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 // The field is read into a local once, so the null check and the call use the same
@@ -137,13 +137,13 @@ namespace Apache.NMS.Fakes
                 // The setter attaches first as well. A write made before any read then lands in
                 // the same holder the getter uses, rather than going to the behavior's fallback.
                 this.AttachBackingFieldToNMSCorrelationID();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The trailing argument false binds the setter, while the getter path passes
                     // true. The observer is handed the written value alongside the bound setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSCorrelationID", false, typeof(string))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSCorrelationID", false, typeof(string))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> ret = (NMSCorrelationIDSetString);
@@ -163,9 +163,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSDeliveryMode()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             Apache.NMS.MsgDeliveryMode backing;
-            if ((NMSDeliveryModeSetMsgDeliveryMode == null && NMSDeliveryModeGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSDeliveryModeSetMsgDeliveryMode == null && NMSDeliveryModeGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Apache.NMS.MsgDeliveryMode> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Apache.NMS.MsgDeliveryMode>(backing);
                 NMSDeliveryModeGet = valueHolder.GetGetter();
@@ -178,11 +178,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSDeliveryMode();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", true, typeof(Apache.NMS.MsgDeliveryMode))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", true, typeof(Apache.NMS.MsgDeliveryMode))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgDeliveryMode> ret = (NMSDeliveryModeGet);
@@ -195,11 +195,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSDeliveryMode();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", false, typeof(Apache.NMS.MsgDeliveryMode))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", false, typeof(Apache.NMS.MsgDeliveryMode))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgDeliveryMode> ret = (NMSDeliveryModeSetMsgDeliveryMode);
@@ -218,9 +218,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSDestination()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Apache.NMS.IDestination backing;
-            if ((NMSDestinationSetIDestination == null && NMSDestinationGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSDestinationSetIDestination == null && NMSDestinationGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Apache.NMS.IDestination> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Apache.NMS.IDestination>(backing);
                 NMSDestinationGet = valueHolder.GetGetter();
@@ -233,11 +233,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSDestination();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", true, typeof(global::Apache.NMS.IDestination))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", true, typeof(global::Apache.NMS.IDestination))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> ret = (NMSDestinationGet);
@@ -250,11 +250,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSDestination();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", false, typeof(global::Apache.NMS.IDestination))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", false, typeof(global::Apache.NMS.IDestination))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> ret = (NMSDestinationSetIDestination);
@@ -273,9 +273,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSMessageId()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             string backing;
-            if ((NMSMessageIdSetString == null && NMSMessageIdGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSMessageIdSetString == null && NMSMessageIdGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.String> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.String>(backing);
                 NMSMessageIdGet = valueHolder.GetGetter();
@@ -288,11 +288,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSMessageId();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", true, typeof(string))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", true, typeof(string))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> ret = (NMSMessageIdGet);
@@ -305,11 +305,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSMessageId();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", false, typeof(string))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", false, typeof(string))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> ret = (NMSMessageIdSetString);
@@ -328,9 +328,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSPriority()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             Apache.NMS.MsgPriority backing;
-            if ((NMSPrioritySetMsgPriority == null && NMSPriorityGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSPrioritySetMsgPriority == null && NMSPriorityGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Apache.NMS.MsgPriority> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Apache.NMS.MsgPriority>(backing);
                 NMSPriorityGet = valueHolder.GetGetter();
@@ -343,11 +343,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSPriority();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", true, typeof(Apache.NMS.MsgPriority))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", true, typeof(Apache.NMS.MsgPriority))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.MsgPriority> ret = (NMSPriorityGet);
@@ -360,11 +360,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSPriority();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", false, typeof(Apache.NMS.MsgPriority))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", false, typeof(Apache.NMS.MsgPriority))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.MsgPriority> ret = (NMSPrioritySetMsgPriority);
@@ -383,9 +383,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSRedelivered()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool backing;
-            if ((NMSRedeliveredSetBoolean == null && NMSRedeliveredGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSRedeliveredSetBoolean == null && NMSRedeliveredGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Boolean>(backing);
                 NMSRedeliveredGet = valueHolder.GetGetter();
@@ -398,11 +398,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSRedelivered();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", true, typeof(bool))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", true, typeof(bool))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> ret = (NMSRedeliveredGet);
@@ -415,11 +415,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSRedelivered();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", false, typeof(bool))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", false, typeof(bool))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> ret = (NMSRedeliveredSetBoolean);
@@ -438,9 +438,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSReplyTo()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Apache.NMS.IDestination backing;
-            if ((NMSReplyToSetIDestination == null && NMSReplyToGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSReplyToSetIDestination == null && NMSReplyToGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Apache.NMS.IDestination> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Apache.NMS.IDestination>(backing);
                 NMSReplyToGet = valueHolder.GetGetter();
@@ -453,11 +453,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSReplyTo();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", true, typeof(global::Apache.NMS.IDestination))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", true, typeof(global::Apache.NMS.IDestination))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination> ret = (NMSReplyToGet);
@@ -470,11 +470,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSReplyTo();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", false, typeof(global::Apache.NMS.IDestination))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", false, typeof(global::Apache.NMS.IDestination))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination> ret = (NMSReplyToSetIDestination);
@@ -494,9 +494,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSTimeToLive()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.TimeSpan backing;
-            if ((NMSTimeToLiveSetTimeSpan == null && NMSTimeToLiveGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSTimeToLiveSetTimeSpan == null && NMSTimeToLiveGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.TimeSpan> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.TimeSpan>(backing);
                 NMSTimeToLiveGet = valueHolder.GetGetter();
@@ -509,11 +509,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSTimeToLive();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", true, typeof(System.TimeSpan))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", true, typeof(System.TimeSpan))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan> ret = (NMSTimeToLiveGet);
@@ -526,11 +526,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSTimeToLive();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", false, typeof(System.TimeSpan))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", false, typeof(System.TimeSpan))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.TimeSpan> ret = (NMSTimeToLiveSetTimeSpan);
@@ -549,9 +549,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSTimestamp()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             System.DateTime backing;
-            if ((NMSTimestampSetDateTime == null && NMSTimestampGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSTimestampSetDateTime == null && NMSTimestampGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.DateTime> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.DateTime>(backing);
                 NMSTimestampGet = valueHolder.GetGetter();
@@ -564,11 +564,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSTimestamp();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", true, typeof(System.DateTime))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", true, typeof(System.DateTime))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.DateTime> ret = (NMSTimestampGet);
@@ -581,11 +581,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSTimestamp();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", false, typeof(System.DateTime))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", false, typeof(System.DateTime))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.DateTime> ret = (NMSTimestampSetDateTime);
@@ -604,9 +604,9 @@ namespace Apache.NMS.Fakes
         /// </summary>
         public void AttachBackingFieldToNMSType()
         {
-            var beh = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             string backing;
-            if ((NMSTypeSetString == null && NMSTypeGet == null && beh.TryGetValue(((object)(this)), out backing)))
+            if ((NMSTypeSetString == null && NMSTypeGet == null && behavior.TryGetValue(this, out backing)))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.String> valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.String>(backing);
                 NMSTypeGet = valueHolder.GetGetter();
@@ -619,11 +619,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToNMSType();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSType", true, typeof(string))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSType", true, typeof(string))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> ret = (NMSTypeGet);
@@ -636,11 +636,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToNMSType();
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSType", false, typeof(string))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), tmp, (value));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>), this, typeof(global::Apache.NMS.IMessage), "NMSType", false, typeof(string))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), callDelegate, (value));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> ret = (NMSTypeSetString);
@@ -660,11 +660,11 @@ namespace Apache.NMS.Fakes
                 // Unlike the header getters, this getter does no backing-field attachment. Every
                 // read without PropertiesGet asks the behavior again, so a test cannot rely on
                 // receiving the same map instance unless its behavior or delegate ensures it.
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap> tmp = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>), this, typeof(global::Apache.NMS.IMessage), "Properties", true, typeof(global::Apache.NMS.IPrimitiveMap))));
-                    inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>), this, typeof(global::Apache.NMS.IMessage), "Properties", true, typeof(global::Apache.NMS.IPrimitiveMap))));
+                    observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
                 }
                 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap> ret = (PropertiesGet);
@@ -682,11 +682,11 @@ namespace Apache.NMS.Fakes
         /// </summary>
         void global::Apache.NMS.IMessage.ClearBody()
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action tmp = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).ClearBody);
-                inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).ClearBody);
+                observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
             }
             
             // Here the bare name ClearBody also resolves to the public field, not the interface
@@ -702,11 +702,11 @@ namespace Apache.NMS.Fakes
         
         void global::Apache.NMS.IMessage.ClearProperties()
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action tmp = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).ClearProperties);
-                inst.Enter((typeof(global::Apache.NMS.IMessage)), (tmp));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)(this)).ClearProperties);
+                observer.Enter((typeof(global::Apache.NMS.IMessage)), (callDelegate));
             }
             
             // As with the other void members, a set delegate suppresses the behavior fallback.
