@@ -100,15 +100,15 @@ namespace Apache.NMS.Fakes
         {
             // The observer is notified before the callback runs. A call is therefore recorded even
             // if the test's callback throws.
-            var c = ((IStubObservable)this).InstanceObserver;
-            if (c != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
 
                 // The delegate handed to the observer points back at this interface method, so the
                 // observer can identify which member was entered.
                 var d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)this).Acknowledge);
 
-                c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                observer.Enter(typeof(global::Apache.NMS.IMessage), d);
             }
 
             // The field is read once into a local. A reassignment of the field between the null
@@ -130,13 +130,13 @@ namespace Apache.NMS.Fakes
         {
             // Same order as Acknowledge: notify the observer first, then the test's callback, then
             // the instance behavior fallback.
-            var c = ((IStubObservable)this).InstanceObserver;
-            if (c != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
 
                 var d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)this).ClearBody);
 
-                c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                observer.Enter(typeof(global::Apache.NMS.IMessage), d);
             }
 
             // Read into a local once, so the null check and the call see the same delegate.
@@ -156,13 +156,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IMessage.ClearProperties()
         {
             // Same order as the other void members: observer, then callback, then fallback.
-            var c = ((IStubObservable)this).InstanceObserver;
-            if (c != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
 
                 var d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessage)this).ClearProperties);
 
-                c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                observer.Enter(typeof(global::Apache.NMS.IMessage), d);
             }
 
             // Read once, so the delegate that was checked is the delegate that gets called.
@@ -348,15 +348,15 @@ namespace Apache.NMS.Fakes
             {
                 // Body has no backing-field attachment. Without BodyGet, every read goes to the
                 // instance behavior.
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     // The true flag selects the getter. The setters below pass false and a
                     // value-taking Action type.
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>), this, typeof(global::Apache.NMS.IMapMessage), "Body", true, typeof(global::Apache.NMS.IPrimitiveMap));
 
-                    c.Enter(typeof(global::Apache.NMS.IMapMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMapMessage), d);
                 }
 
                 // Read once into a local before the null check.
@@ -382,15 +382,15 @@ namespace Apache.NMS.Fakes
                 // it below the callback read would send the first get to the instance behavior
                 // fallback instead.
                 AttachBackingFieldToNMSCorrelationID();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     // Built only when an observer is present, so the binding is skipped when
                     // nothing is watching.
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IMessage), "NMSCorrelationID", true, typeof(string));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSCorrelationIDGet;
@@ -409,8 +409,8 @@ namespace Apache.NMS.Fakes
                 // The setter attaches too, so a test that only ever writes the property still gets
                 // a holder. The value written is then readable afterwards.
                 AttachBackingFieldToNMSCorrelationID();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     // The setter binding takes the value type as its parameter. The value is
@@ -419,7 +419,7 @@ namespace Apache.NMS.Fakes
 
                     // The value being set is included, so the observer sees what was written, not
                     // just that a write happened.
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 // After attachment this is the holder's setter, so the write is stored.
@@ -442,13 +442,13 @@ namespace Apache.NMS.Fakes
                 // Attach first, for the same reason as in NMSCorrelationID: so the first read
                 // already uses the holder.
                 AttachBackingFieldToNMSDeliveryMode();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.MsgDeliveryMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", true, typeof(global::Apache.NMS.MsgDeliveryMode));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSDeliveryModeGet;
@@ -464,13 +464,13 @@ namespace Apache.NMS.Fakes
             {
                 // Attaching on write means a value set before any read is kept.
                 AttachBackingFieldToNMSDeliveryMode();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.MsgDeliveryMode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.MsgDeliveryMode>), this, typeof(global::Apache.NMS.IMessage), "NMSDeliveryMode", false, typeof(global::Apache.NMS.MsgDeliveryMode));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSDeliveryModeSetMsgDeliveryMode;
@@ -492,13 +492,13 @@ namespace Apache.NMS.Fakes
                 // Attach before the observer and callback, so this read sees the holder if one is
                 // created.
                 AttachBackingFieldToNMSDestination();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", true, typeof(global::Apache.NMS.IDestination));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSDestinationGet;
@@ -515,13 +515,13 @@ namespace Apache.NMS.Fakes
                 // Writing a destination first still attaches the holder. A null destination is
                 // stored like any other value.
                 AttachBackingFieldToNMSDestination();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSDestination", false, typeof(global::Apache.NMS.IDestination));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSDestinationSetIDestination;
@@ -543,13 +543,13 @@ namespace Apache.NMS.Fakes
                 // Attach happens before the callback is read, so the first get is served by the
                 // holder when attachment succeeds.
                 AttachBackingFieldToNMSMessageId();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", true, typeof(string));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSMessageIdGet;
@@ -565,13 +565,13 @@ namespace Apache.NMS.Fakes
             {
                 // Set and get share the holder created here, so the written id is read back.
                 AttachBackingFieldToNMSMessageId();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Apache.NMS.IMessage), "NMSMessageId", false, typeof(string));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSMessageIdSetString;
@@ -593,13 +593,13 @@ namespace Apache.NMS.Fakes
                 // Attach first. The callback local below then picks up the holder's getter on this
                 // same call.
                 AttachBackingFieldToNMSPriority();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.MsgPriority>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", true, typeof(global::Apache.NMS.MsgPriority));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSPriorityGet;
@@ -616,13 +616,13 @@ namespace Apache.NMS.Fakes
                 // Assigning NMSPrioritySetMsgPriority yourself before this point suppresses the
                 // holder for the getter as well.
                 AttachBackingFieldToNMSPriority();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.MsgPriority>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.MsgPriority>), this, typeof(global::Apache.NMS.IMessage), "NMSPriority", false, typeof(global::Apache.NMS.MsgPriority));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSPrioritySetMsgPriority;
@@ -644,13 +644,13 @@ namespace Apache.NMS.Fakes
                 // Attach first. After that, reads return whatever was last written, starting from
                 // the instance behavior's value.
                 AttachBackingFieldToNMSRedelivered();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", true, typeof(bool));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSRedeliveredGet;
@@ -667,13 +667,13 @@ namespace Apache.NMS.Fakes
                 // The write is stored in the holder once attached. Without attachment it goes to
                 // the fallback.
                 AttachBackingFieldToNMSRedelivered();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Apache.NMS.IMessage), "NMSRedelivered", false, typeof(bool));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSRedeliveredSetBoolean;
@@ -695,13 +695,13 @@ namespace Apache.NMS.Fakes
                 // Attach before reading the callback, so this read uses the holder if one was just
                 // made.
                 AttachBackingFieldToNMSReplyTo();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", true, typeof(global::Apache.NMS.IDestination));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSReplyToGet;
@@ -717,13 +717,13 @@ namespace Apache.NMS.Fakes
             {
                 // The reply-to holder is separate from the destination holder.
                 AttachBackingFieldToNMSReplyTo();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>), this, typeof(global::Apache.NMS.IMessage), "NMSReplyTo", false, typeof(global::Apache.NMS.IDestination));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSReplyToSetIDestination;
@@ -744,13 +744,13 @@ namespace Apache.NMS.Fakes
             {
                 // Attach first. The stored TimeSpan is returned unchanged.
                 AttachBackingFieldToNMSTimeToLive();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", true, typeof(global::System.TimeSpan));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSTimeToLiveGet;
@@ -766,13 +766,13 @@ namespace Apache.NMS.Fakes
             {
                 // Writing attaches the holder. Later reads return this TimeSpan as given.
                 AttachBackingFieldToNMSTimeToLive();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan>), this, typeof(global::Apache.NMS.IMessage), "NMSTimeToLive", false, typeof(global::System.TimeSpan));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSTimeToLiveSetTimeSpan;
@@ -793,13 +793,13 @@ namespace Apache.NMS.Fakes
             {
                 // Attach first. The stored DateTime comes back exactly as it was set.
                 AttachBackingFieldToNMSTimestamp();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", true, typeof(global::System.DateTime));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSTimestampGet;
@@ -815,13 +815,13 @@ namespace Apache.NMS.Fakes
             {
                 // The write is kept in the holder. No clock is read here.
                 AttachBackingFieldToNMSTimestamp();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.DateTime>), this, typeof(global::Apache.NMS.IMessage), "NMSTimestamp", false, typeof(global::System.DateTime));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSTimestampSetDateTime;
@@ -843,13 +843,13 @@ namespace Apache.NMS.Fakes
                 // Attach first, so the first read already goes through the holder when attachment
                 // succeeds.
                 AttachBackingFieldToNMSType();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IMessage), "NMSType", true, typeof(string));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 var callback = this.NMSTypeGet;
@@ -865,13 +865,13 @@ namespace Apache.NMS.Fakes
             {
                 // A write before any read still attaches the holder and stores the value.
                 AttachBackingFieldToNMSType();
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Apache.NMS.IMessage), "NMSType", false, typeof(string));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d, value);
                 }
 
                 var callback = this.NMSTypeSetString;
@@ -892,13 +892,13 @@ namespace Apache.NMS.Fakes
             {
                 // Properties is read-only and has no attachment step. Without PropertiesGet, the
                 // instance behavior decides the result.
-                var c = ((IStubObservable)this).InstanceObserver;
-                if (c != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
 
                     var d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IPrimitiveMap>), this, typeof(global::Apache.NMS.IMessage), "Properties", true, typeof(global::Apache.NMS.IPrimitiveMap));
 
-                    c.Enter(typeof(global::Apache.NMS.IMessage), d);
+                    observer.Enter(typeof(global::Apache.NMS.IMessage), d);
                 }
 
                 // Read once into a local, as elsewhere, so the checked delegate is the one
