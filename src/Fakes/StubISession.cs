@@ -117,9 +117,9 @@ namespace Apache.NMS.Fakes
             {
                 // The observer is notified before the delegate or the fallback runs. It therefore
                 // records the call even when either of them throws.
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.AcknowledgementMode>), this, typeof(global::Apache.NMS.ISession), @"AcknowledgementMode", true, typeof(global::Apache.NMS.AcknowledgementMode)));
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.AcknowledgementMode>), this, typeof(global::Apache.NMS.ISession), @"AcknowledgementMode", true, typeof(global::Apache.NMS.AcknowledgementMode)));
                 // The field is copied to a local before the null test. If another thread sets the
                 // field to null between the test and the call, the call still uses the copied
                 // delegate and cannot throw NullReferenceException.
@@ -138,9 +138,9 @@ namespace Apache.NMS.Fakes
         {
             // The cast makes the delegate bind to the interface method. A bare Close here would
             // name the public delegate field instead.
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Close));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Close));
             var hook2 = Close;
             if (hook2 != null)
             {
@@ -156,9 +156,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::Apache.NMS.ISession.Commit()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Commit));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Commit));
             var hook2 = Commit;
             if (hook2 != null)
             {
@@ -172,9 +172,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IQueueBrowser global::Apache.NMS.ISession.CreateBrowser(global::Apache.NMS.IQueue queue)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IQueue, global::Apache.NMS.IQueueBrowser>(((global::Apache.NMS.ISession)this).CreateBrowser), queue);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IQueue, global::Apache.NMS.IQueueBrowser>(((global::Apache.NMS.ISession)this).CreateBrowser), queue);
             // The single-argument overload reads its own field. The observer delegate is built
             // from the matching Func<IQueue, IQueueBrowser> signature, so overload resolution
             // picks the right method.
@@ -188,10 +188,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IQueueBrowser global::Apache.NMS.ISession.CreateBrowser(global::Apache.NMS.IQueue queue, string selector)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Arguments go to the observer in parameter order: queue, then selector.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IQueue, string, global::Apache.NMS.IQueueBrowser>(((global::Apache.NMS.ISession)this).CreateBrowser), queue, selector);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IQueue, string, global::Apache.NMS.IQueueBrowser>(((global::Apache.NMS.ISession)this).CreateBrowser), queue, selector);
             var hook2 = CreateBrowserIQueueString;
             if (hook2 != null)
                 return hook2(queue, selector);
@@ -203,9 +203,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IBytesMessage global::Apache.NMS.ISession.CreateBytesMessage()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage));
             var hook2 = CreateBytesMessage;
             if (hook2 != null)
                 return hook2();
@@ -216,10 +216,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IBytesMessage global::Apache.NMS.ISession.CreateBytesMessage(byte[] body)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The body array is passed on as it is, to both the observer and the delegate.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage), body);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage), body);
             var hook2 = CreateBytesMessageByteArray;
             if (hook2 != null)
                 return hook2(body);
@@ -230,9 +230,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageConsumer global::Apache.NMS.ISession.CreateConsumer(global::Apache.NMS.IDestination destination)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination);
             var hook2 = CreateConsumerIDestination;
             if (hook2 != null)
                 return hook2(destination);
@@ -243,10 +243,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageConsumer global::Apache.NMS.ISession.CreateConsumer(global::Apache.NMS.IDestination destination, string selector)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Arguments go to the observer in parameter order: destination, then selector.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector);
             var hook2 = CreateConsumerIDestinationString;
             if (hook2 != null)
                 return hook2(destination, selector);
@@ -257,10 +257,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageConsumer global::Apache.NMS.ISession.CreateConsumer(global::Apache.NMS.IDestination destination, string selector, bool noLocal)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // Arguments go to the observer in parameter order: destination, selector, noLocal.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector, noLocal);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector, noLocal);
             var hook2 = CreateConsumerIDestinationStringBoolean;
             if (hook2 != null)
                 return hook2(destination, selector, noLocal);
@@ -271,11 +271,11 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageConsumer global::Apache.NMS.ISession.CreateDurableConsumer(global::Apache.NMS.ITopic destination, string name, string selector, bool noLocal)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The four arguments are handed to the observer in one array, in parameter order:
             // destination, name, selector, noLocal.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITopic, string, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateDurableConsumer), new object[] { destination, name, selector, noLocal });
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITopic, string, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateDurableConsumer), new object[] { destination, name, selector, noLocal });
             var hook2 = CreateDurableConsumerITopicStringStringBoolean;
             if (hook2 != null)
                 return hook2(destination, name, selector, noLocal);
@@ -286,9 +286,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMapMessage global::Apache.NMS.ISession.CreateMapMessage()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMapMessage>(((global::Apache.NMS.ISession)this).CreateMapMessage));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMapMessage>(((global::Apache.NMS.ISession)this).CreateMapMessage));
             var hook2 = CreateMapMessage;
             if (hook2 != null)
                 return hook2();
@@ -299,9 +299,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessage global::Apache.NMS.ISession.CreateMessage()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage>(((global::Apache.NMS.ISession)this).CreateMessage));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage>(((global::Apache.NMS.ISession)this).CreateMessage));
             var hook2 = CreateMessage;
             if (hook2 != null)
                 return hook2();
@@ -312,10 +312,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IObjectMessage global::Apache.NMS.ISession.CreateObjectMessage(object body)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The body object is passed on as it is, to both the observer and the delegate.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Apache.NMS.IObjectMessage>(((global::Apache.NMS.ISession)this).CreateObjectMessage), body);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Apache.NMS.IObjectMessage>(((global::Apache.NMS.ISession)this).CreateObjectMessage), body);
             var hook2 = CreateObjectMessageObject;
             if (hook2 != null)
                 return hook2(body);
@@ -326,9 +326,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageProducer global::Apache.NMS.ISession.CreateProducer()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer));
             var hook2 = CreateProducer;
             if (hook2 != null)
                 return hook2();
@@ -339,9 +339,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IMessageProducer global::Apache.NMS.ISession.CreateProducer(global::Apache.NMS.IDestination destination)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer), destination);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer), destination);
             var hook2 = CreateProducerIDestination;
             if (hook2 != null)
                 return hook2(destination);
@@ -352,9 +352,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IStreamMessage global::Apache.NMS.ISession.CreateStreamMessage()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IStreamMessage>(((global::Apache.NMS.ISession)this).CreateStreamMessage));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IStreamMessage>(((global::Apache.NMS.ISession)this).CreateStreamMessage));
             var hook2 = CreateStreamMessage;
             if (hook2 != null)
                 return hook2();
@@ -365,9 +365,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.ITemporaryQueue global::Apache.NMS.ISession.CreateTemporaryQueue()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryQueue>(((global::Apache.NMS.ISession)this).CreateTemporaryQueue));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryQueue>(((global::Apache.NMS.ISession)this).CreateTemporaryQueue));
             var hook2 = CreateTemporaryQueue;
             if (hook2 != null)
                 return hook2();
@@ -378,9 +378,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.ITemporaryTopic global::Apache.NMS.ISession.CreateTemporaryTopic()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryTopic>(((global::Apache.NMS.ISession)this).CreateTemporaryTopic));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryTopic>(((global::Apache.NMS.ISession)this).CreateTemporaryTopic));
             var hook2 = CreateTemporaryTopic;
             if (hook2 != null)
                 return hook2();
@@ -391,9 +391,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.ITextMessage global::Apache.NMS.ISession.CreateTextMessage()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage));
             var hook2 = CreateTextMessage;
             if (hook2 != null)
                 return hook2();
@@ -404,10 +404,10 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.ITextMessage global::Apache.NMS.ISession.CreateTextMessage(string text)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // A null text is passed on as it is. Nothing here checks it.
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage), text);
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage), text);
             var hook2 = CreateTextMessageString;
             if (hook2 != null)
                 return hook2(text);
@@ -418,9 +418,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::Apache.NMS.ISession.DeleteDestination(global::Apache.NMS.IDestination destination)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>(((global::Apache.NMS.ISession)this).DeleteDestination), destination);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>(((global::Apache.NMS.ISession)this).DeleteDestination), destination);
             // A null destination reaches the delegate as it is.
             var hook2 = DeleteDestinationIDestination;
             if (hook2 != null)
@@ -435,9 +435,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::Apache.NMS.ISession.DeleteDurableConsumer(string name)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Apache.NMS.ISession)this).DeleteDurableConsumer), name);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Apache.NMS.ISession)this).DeleteDurableConsumer), name);
             // A null name reaches the delegate as it is.
             var hook2 = DeleteDurableConsumerString;
             if (hook2 != null)
@@ -452,9 +452,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.IQueue global::Apache.NMS.ISession.GetQueue(string name)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.IQueue>(((global::Apache.NMS.ISession)this).GetQueue), name);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.IQueue>(((global::Apache.NMS.ISession)this).GetQueue), name);
             var hook2 = GetQueueString;
             if (hook2 != null)
                 return hook2(name);
@@ -465,9 +465,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         global::Apache.NMS.ITopic global::Apache.NMS.ISession.GetTopic(string name)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITopic>(((global::Apache.NMS.ISession)this).GetTopic), name);
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITopic>(((global::Apache.NMS.ISession)this).GetTopic), name);
             var hook2 = GetTopicString;
             if (hook2 != null)
                 return hook2(name);
@@ -478,9 +478,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::Apache.NMS.ISession.Recover()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Recover));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Recover));
             var hook2 = Recover;
             if (hook2 != null)
             {
@@ -494,9 +494,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::Apache.NMS.ISession.Rollback()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Rollback));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Rollback));
             var hook2 = Rollback;
             if (hook2 != null)
             {
@@ -588,11 +588,11 @@ namespace Apache.NMS.Fakes
                 // through the holder. If it came after, the first read would reach
                 // InstanceBehavior.
                 AttachBackingFieldToConsumerTransformer();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The true flag goes with the Func getter type. The setter passes false together
                 // with the Action type.
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", true, typeof(global::Apache.NMS.ConsumerTransformerDelegate)));
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", true, typeof(global::Apache.NMS.ConsumerTransformerDelegate)));
                 var hook2 = ConsumerTransformerGet;
                 if (hook2 != null)
                     return hook2();
@@ -605,10 +605,10 @@ namespace Apache.NMS.Fakes
                 // Attaching first means the first write lands in the holder instead of being
                 // passed to VoidResult.
                 AttachBackingFieldToConsumerTransformer();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The value being written goes to the observer along with the bound setter.
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", false, typeof(global::Apache.NMS.ConsumerTransformerDelegate)), value);
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", false, typeof(global::Apache.NMS.ConsumerTransformerDelegate)), value);
                 var hook2 = ConsumerTransformerSetConsumerTransformerDelegate;
                 if (hook2 != null)
                 {
@@ -631,9 +631,9 @@ namespace Apache.NMS.Fakes
                 // Attaching comes before reading ProducerTransformerGet so the first read already
                 // sees the holder.
                 AttachBackingFieldToProducerTransformer();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", true, typeof(global::Apache.NMS.ProducerTransformerDelegate)));
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", true, typeof(global::Apache.NMS.ProducerTransformerDelegate)));
                 var hook2 = ProducerTransformerGet;
                 if (hook2 != null)
                     return hook2();
@@ -644,9 +644,9 @@ namespace Apache.NMS.Fakes
             {
                 // Attaching comes before reading the setter field, so the first write is kept.
                 AttachBackingFieldToProducerTransformer();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", false, typeof(global::Apache.NMS.ProducerTransformerDelegate)), value);
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", false, typeof(global::Apache.NMS.ProducerTransformerDelegate)), value);
                 var hook2 = ProducerTransformerSetProducerTransformerDelegate;
                 if (hook2 != null)
                 {
@@ -669,9 +669,9 @@ namespace Apache.NMS.Fakes
                 // Attaching comes before the delegate lookup, so the first read already goes
                 // through the holder.
                 AttachBackingFieldToRequestTimeout();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", true, typeof(global::System.TimeSpan)));
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", true, typeof(global::System.TimeSpan)));
                 var hook2 = RequestTimeoutGet;
                 if (hook2 != null)
                     return hook2();
@@ -684,9 +684,9 @@ namespace Apache.NMS.Fakes
             {
                 // Attaching comes before the setter lookup, so the first write is kept.
                 AttachBackingFieldToRequestTimeout();
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", false, typeof(global::System.TimeSpan)), value);
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", false, typeof(global::System.TimeSpan)), value);
                 var hook2 = RequestTimeoutSetTimeSpan;
                 if (hook2 != null)
                 {
@@ -704,9 +704,9 @@ namespace Apache.NMS.Fakes
         [DebuggerNonUserCode]
         void global::System.IDisposable.Dispose()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (hook != null)
-                hook.Enter(typeof(global::System.IDisposable), (Delegate)new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose));
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
+                observer.Enter(typeof(global::System.IDisposable), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose));
             var hook2 = Dispose;
             if (hook2 != null)
             {
@@ -725,9 +725,9 @@ namespace Apache.NMS.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (hook != null)
-                    hook.Enter(typeof(global::Apache.NMS.ISession), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Apache.NMS.ISession), @"Transacted", true, typeof(System.Boolean)));
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Apache.NMS.ISession), @"Transacted", true, typeof(System.Boolean)));
                 // If TransactedGet is null, InstanceBehavior decides what a read returns.
                 var hook2 = TransactedGet;
                 if (hook2 != null)
