@@ -91,10 +91,10 @@ namespace Apache.NMS.Fakes
             // plugged-in behaviour or the default. Keep this order in every member: the observer
             // should record the call even when the behaviour that follows throws.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The delegate is only built when an observer is attached, so a stub with no observer
             // allocates nothing for reporting.
-            if (inst != null)
+            if (observer != null)
             {
                 // The cast to the interface is required because inside this class the bare name
                 // Clear means the public delegate field, not the method. Without the cast, the
@@ -103,7 +103,7 @@ namespace Apache.NMS.Fakes
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IPrimitiveMap)this).Clear);
                 // The observer receives the interface type and a delegate bound to this instance.
                 // Clear takes no arguments, so nothing else is passed.
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
             }
 
             // The field is read once into a local so that the null check and the call see the same
@@ -124,8 +124,8 @@ namespace Apache.NMS.Fakes
             // Contains takes an object key, unlike the typed getters that take a string. The key
             // is passed through as given, including null, and is not checked here.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast keeps the delegate on the explicit interface implementation. The public
                 // field ContainsObject has a different name, but the pattern stays the same across
@@ -133,7 +133,7 @@ namespace Apache.NMS.Fakes
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>(((global::Apache.NMS.IPrimitiveMap)this).Contains);
                 // The key is reported to the observer exactly as the caller passed it, before any
                 // behaviour runs.
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             // The field is copied once so that a concurrent reassignment cannot make the checked
@@ -155,11 +155,11 @@ namespace Apache.NMS.Fakes
             // plugged-in function, then the default behaviour. Only the delegate type, the field
             // and the member name string differ.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Apache.NMS.IPrimitiveMap)this).GetBool);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             // Whatever the plugged-in function returns is handed back to the caller unchanged,
@@ -177,11 +177,11 @@ namespace Apache.NMS.Fakes
         byte global::Apache.NMS.IPrimitiveMap.GetByte(string key)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, byte>(((global::Apache.NMS.IPrimitiveMap)this).GetByte);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             // GetByte has no range check here. Any byte the plugged-in function returns, from 0 to
@@ -200,11 +200,11 @@ namespace Apache.NMS.Fakes
             // behaviour may give back null or an empty array. This stub passes either through
             // without checking.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, byte[]>(((global::Apache.NMS.IPrimitiveMap)this).GetBytes);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetBytesString;
@@ -220,13 +220,13 @@ namespace Apache.NMS.Fakes
         char global::Apache.NMS.IPrimitiveMap.GetChar(string key)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast again reaches the explicit interface member rather than the public
                 // field with a similar name.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, char>(((global::Apache.NMS.IPrimitiveMap)this).GetChar);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetCharString;
@@ -242,11 +242,11 @@ namespace Apache.NMS.Fakes
             // GetDictionary returns a non-generic IDictionary. Whatever instance the behaviour
             // returns reaches the caller as is.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Collections.IDictionary>(((global::Apache.NMS.IPrimitiveMap)this).GetDictionary);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetDictionaryString;
@@ -262,13 +262,13 @@ namespace Apache.NMS.Fakes
         double global::Apache.NMS.IPrimitiveMap.GetDouble(string key)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate type must match the interface signature exactly, string in and
                 // double out, or the method group conversion would not compile.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, double>(((global::Apache.NMS.IPrimitiveMap)this).GetDouble);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetDoubleString;
@@ -282,13 +282,13 @@ namespace Apache.NMS.Fakes
         float global::Apache.NMS.IPrimitiveMap.GetFloat(string key)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // float here is System.Single. The field name ends in String after the parameter
                 // type, not after the return type.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, float>(((global::Apache.NMS.IPrimitiveMap)this).GetFloat);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetFloatString;
@@ -302,13 +302,13 @@ namespace Apache.NMS.Fakes
         int global::Apache.NMS.IPrimitiveMap.GetInt(string key)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The same reporting step is repeated in every member. Changing it in one place
                 // and not the others would make observers see some calls differently.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int>(((global::Apache.NMS.IPrimitiveMap)this).GetInt);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetIntString;
@@ -324,11 +324,11 @@ namespace Apache.NMS.Fakes
             // GetList returns a non-generic IList. Null or empty results from the behaviour are
             // passed through unchanged.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.Collections.IList>(((global::Apache.NMS.IPrimitiveMap)this).GetList);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetListString;
@@ -344,11 +344,11 @@ namespace Apache.NMS.Fakes
             // GetLong follows the same order as the other getters. The observer is told first,
             // then the result is produced.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, long>(((global::Apache.NMS.IPrimitiveMap)this).GetLong);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetLongString;
@@ -364,11 +364,11 @@ namespace Apache.NMS.Fakes
             // GetShort passes the key through unvalidated, and the short result is not widened or
             // narrowed.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, short>(((global::Apache.NMS.IPrimitiveMap)this).GetShort);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetShortString;
@@ -384,11 +384,11 @@ namespace Apache.NMS.Fakes
             // The field GetStringString is named after the method GetString plus its parameter
             // type String. The repeated word is part of that naming, not a typo to fix.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::Apache.NMS.IPrimitiveMap)this).GetString);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             var callBehavior = GetStringString;
@@ -406,13 +406,13 @@ namespace Apache.NMS.Fakes
             // Remove takes an object key and returns nothing. The outcome comes either from the
             // plugged-in action or from the default behaviour's void handling.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast is needed because the member is an explicit interface implementation
                 // and cannot be named directly on this class.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((global::Apache.NMS.IPrimitiveMap)this).Remove);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
             // The copy into a local guards against the field being changed between the null check
@@ -429,11 +429,11 @@ namespace Apache.NMS.Fakes
             // The setters report both key and value to the observer in declaration order, so an
             // observer sees the call exactly as made.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool>(((global::Apache.NMS.IPrimitiveMap)this).SetBool);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             // The plugged-in action receives key and value as given. No value is stored by this
@@ -448,12 +448,12 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetByte(string key, byte value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, byte>(((global::Apache.NMS.IPrimitiveMap)this).SetByte);
                 // The byte value is boxed when passed to the observer alongside the key.
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetByteStringByte;
@@ -468,11 +468,11 @@ namespace Apache.NMS.Fakes
             // This overload takes the whole array. Its default-behaviour name string is the same
             // as the four-argument overload below.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, byte[]>(((global::Apache.NMS.IPrimitiveMap)this).SetBytes);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetBytesStringByteArray;
@@ -490,8 +490,8 @@ namespace Apache.NMS.Fakes
             // This is the four-argument SetBytes overload. Offset and length are forwarded without
             // any bounds check against the array.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate type picks the four-argument overload of SetBytes. Naming the
                 // two-argument type would bind the other overload.
@@ -499,7 +499,7 @@ namespace Apache.NMS.Fakes
                 // The four arguments are packed into one object array in declaration order: key,
                 // value, offset, length. For example, a call with offset 2 and length 3 reports
                 // the array, then 2, then 3.
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, new object[] {
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, new object[] {
                         key,
                         value,
                         offset,
@@ -518,13 +518,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetChar(string key, char value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // SetChar reports the char value boxed, together with the key, before running any
                 // behaviour.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, char>(((global::Apache.NMS.IPrimitiveMap)this).SetChar);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetCharStringChar;
@@ -539,11 +539,11 @@ namespace Apache.NMS.Fakes
             // SetDictionary's parameter is named dictionary rather than value. It is passed to the
             // observer and the behaviour in that position.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.Collections.IDictionary>(((global::Apache.NMS.IPrimitiveMap)this).SetDictionary);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, dictionary);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, dictionary);
             }
 
             // The dictionary reference is handed over as is, so changes the behaviour makes to it
@@ -558,13 +558,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetDouble(string key, double value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Like every setter, this one reports the call first and then either runs the
                 // action or defers to the default behaviour.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double>(((global::Apache.NMS.IPrimitiveMap)this).SetDouble);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetDoubleStringDouble;
@@ -577,11 +577,11 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetFloat(string key, float value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, float>(((global::Apache.NMS.IPrimitiveMap)this).SetFloat);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             // SetFloat's field ends in Single, the runtime name of float, matching the naming used
@@ -596,13 +596,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetInt(string key, int value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate must match Action of string and int to bind to SetInt; a mismatched
                 // type would not compile.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int>(((global::Apache.NMS.IPrimitiveMap)this).SetInt);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetIntStringInt32;
@@ -617,11 +617,11 @@ namespace Apache.NMS.Fakes
             // SetList's parameter is named list. The same reference goes to the observer and to
             // the behaviour.
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.Collections.IList>(((global::Apache.NMS.IPrimitiveMap)this).SetList);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, list);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, list);
             }
 
             var callBehavior = SetListStringIList;
@@ -634,12 +634,12 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetLong(string key, long value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // SetLong forwards the full 64-bit value. No narrowing happens here.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, long>(((global::Apache.NMS.IPrimitiveMap)this).SetLong);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetLongStringInt64;
@@ -652,13 +652,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetShort(string key, short value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // SetShort forwards the 16-bit value unchanged to both the observer and the
                 // action.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, short>(((global::Apache.NMS.IPrimitiveMap)this).SetShort);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetShortStringInt16;
@@ -671,13 +671,13 @@ namespace Apache.NMS.Fakes
         void global::Apache.NMS.IPrimitiveMap.SetString(string key, string value)
         {
             var 
-            inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // SetString may receive a null value. It is forwarded to the observer and the
                 // action without a check.
                 var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(((global::Apache.NMS.IPrimitiveMap)this).SetString);
-                inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
             var callBehavior = SetStringStringString;
@@ -695,15 +695,15 @@ namespace Apache.NMS.Fakes
             get
             {
                 var 
-                inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The arguments name the property, Count; true for the getter, matching the
                     // Func with no parameters; and the property type, int. Changing any of them
                     // must keep them consistent with the Func type in the cast, or the bound
                     // delegate would not match.
                     var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IPrimitiveMap), "Count", true, typeof(int));
-                    inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
+                    observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
                 }
 
                 // As elsewhere, the field is read once so the same delegate is both checked and
@@ -726,14 +726,14 @@ namespace Apache.NMS.Fakes
             get
             {
                 var 
-                inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Item is the indexer's member name. true selects the getter, object is the
                     // element type and string is the index type. These match the Func of string
                     // and object in the cast.
                     var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>), this, typeof(global::Apache.NMS.IPrimitiveMap), "Item", true, typeof(object), typeof(string));
-                    inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
+                    observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
                 }
 
                 // A plugged-in indexer getter receives the key exactly as given, including null.
@@ -750,14 +750,14 @@ namespace Apache.NMS.Fakes
             set
             {
                 var 
-                inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // false here selects the setter accessor of Item. Passing true would bind the
                     // getter, which does not match the Action type in the cast.
                     var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>), this, typeof(global::Apache.NMS.IPrimitiveMap), "Item", false, typeof(object), typeof(string));
                     // Both key and the implicit value parameter are reported in that order.
-                    inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
+                    observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
                 }
 
                 // The setter's field, ItemSetStringObject, is separate from the getter's, so a
@@ -777,13 +777,13 @@ namespace Apache.NMS.Fakes
             get
             {
                 var 
-                inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The property name Keys, true for the getter and ICollection as the type must
                     // stay consistent with the Func type in the cast.
                     var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::Apache.NMS.IPrimitiveMap), "Keys", true, typeof(global::System.Collections.ICollection));
-                    inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
+                    observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
                 }
 
                 // Whatever collection the plugged-in function returns, empty or null included,
@@ -805,13 +805,13 @@ namespace Apache.NMS.Fakes
             get
             {
                 var 
-                inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (inst != null)
+                observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The property name Values and the getter flag true must match the Func type
                     // in the cast, just as for Keys.
                     var callDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.ICollection>), this, typeof(global::Apache.NMS.IPrimitiveMap), "Values", true, typeof(global::System.Collections.ICollection));
-                    inst.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
+                    observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate);
                 }
 
                 // The field is copied once before the check so a concurrent reassignment cannot
