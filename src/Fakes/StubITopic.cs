@@ -35,18 +35,18 @@ namespace Apache.NMS.Fakes
 			{
 				// The observer is told of the call before the delegate or behaviour runs, so the
 				// call is recorded even when the delegate throws.
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<global::Apache.NMS.DestinationType> val = (FakesDelegates.Func<global::Apache.NMS.DestinationType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Apache.NMS.DestinationType>), this, typeof(IDestination), "DestinationType", true, typeof(global::Apache.NMS.DestinationType));
-                    stub.Enter(typeof(IDestination), val);
+                    FakesDelegates.Func<global::Apache.NMS.DestinationType> callDelegate = (FakesDelegates.Func<global::Apache.NMS.DestinationType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Apache.NMS.DestinationType>), this, typeof(IDestination), "DestinationType", true, typeof(global::Apache.NMS.DestinationType));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
 				// The field is read once into a local, so a test clearing it to null on another
 				// thread cannot cause a null invoke between the check and the call.
-				var fdel = DestinationTypeGet;
-				if (fdel != null)
+				var callback = DestinationTypeGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				// The fallback is keyed by the interface-qualified accessor name; keep this string
@@ -59,16 +59,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsQueue", true, typeof(bool));
-                    stub.Enter(typeof(IDestination), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsQueue", true, typeof(bool));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-				var fdel = IsQueueGet;
-				if (fdel != null)
+				var callback = IsQueueGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
@@ -79,16 +79,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTemporary", true, typeof(bool));
-                    stub.Enter(typeof(IDestination), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTemporary", true, typeof(bool));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-				var fdel = IsTemporaryGet;
-				if (fdel != null)
+				var callback = IsTemporaryGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
@@ -99,16 +99,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTopic", true, typeof(bool));
-                    stub.Enter(typeof(IDestination), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTopic", true, typeof(bool));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-				var fdel = IsTopicGet;
-				if (fdel != null)
+				var callback = IsTopicGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
@@ -117,19 +117,19 @@ namespace Apache.NMS.Fakes
 		}
 		void global::System.IDisposable.Dispose()
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
                 // The cast is required: without it, Dispose names the public delegate field, and
                 // the observer would be handed that field, possibly null, instead of the interface
                 // method.
-                FakesDelegates.Action val = ((global::System.IDisposable)this).Dispose;
-                stub.Enter(typeof(global::System.IDisposable), val);
+                FakesDelegates.Action callDelegate = ((global::System.IDisposable)this).Dispose;
+                observer.Enter(typeof(global::System.IDisposable), callDelegate);
             }
-			var fdel = Dispose;
-			if (fdel != null)
+			var callback = Dispose;
+			if (callback != null)
 			{
-			    fdel();
+			    callback();
 			    // Returning here keeps the default behaviour from also running once a delegate is
 			    // set.
 			    return;
@@ -141,16 +141,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<string> val = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ITopic), "TopicName", true, typeof(string));
-                    stub.Enter(typeof(ITopic), val);
+                    FakesDelegates.Func<string> callDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(ITopic), "TopicName", true, typeof(string));
+                    observer.Enter(typeof(ITopic), callDelegate);
                 }
-				var fdel = TopicNameGet;
-				if (fdel != null)
+				var callback = TopicNameGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITopic, string>(this, "Apache.NMS.ITopic.get_TopicName");
