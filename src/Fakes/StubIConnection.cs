@@ -105,7 +105,7 @@ namespace Apache.NMS.Fakes
                         && stubBehavior.TryGetValue(this, out backingField))
             {
                 // The holder becomes the single backing store shared by the getter and setter. For
-                // example, a later set of Transacted is returned by the next get without
+                // example, a later set of AcknowledgementMode is returned by the next get without
                 // consulting the behavior again.
                 StubValueHolder<AcknowledgementMode> stubValueHolder;
                 stubValueHolder = new StubValueHolder<AcknowledgementMode>(backingField);
