@@ -54,8 +54,8 @@ namespace Apache.NMS.Fakes
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IConnectionMetaData), "NMSMajorVersion", true, typeof(int)));
                 // The delegate is copied to a local before the null check, so the call never sees
                 // a field that changed after it was tested.
-                var __theFunc = this.NMSMajorVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.NMSMajorVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, the int result is left to the default behavior, which may
                 // return 0 or throw.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, int>(this, "Apache.NMS.IConnectionMetaData.get_NMSMajorVersion");
@@ -74,8 +74,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IConnectionMetaData), "NMSMinorVersion", true, typeof(int)));
-                var __theFunc = this.NMSMinorVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.NMSMinorVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, the configured default behavior decides NMSMinorVersion.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, int>(this, "Apache.NMS.IConnectionMetaData.get_NMSMinorVersion");
             }
@@ -91,8 +91,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IConnectionMetaData), "NMSProviderName", true, typeof(string)));
-                var __theFunc = this.NMSProviderNameGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.NMSProviderNameGet;
+                if (callback != null) return callback();
                 // With no delegate, the default behavior may hand back null instead of a provider
                 // name.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, string>(this, "Apache.NMS.IConnectionMetaData.get_NMSProviderName");
@@ -109,8 +109,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IConnectionMetaData), "NMSVersion", true, typeof(string)));
-                var __theFunc = this.NMSVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.NMSVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, NMSVersion comes from the default behavior and may be null.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, string>(this, "Apache.NMS.IConnectionMetaData.get_NMSVersion");
             }
@@ -126,8 +126,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]>), this, typeof(global::Apache.NMS.IConnectionMetaData), "NMSXPropertyNames", true, typeof(string[])));
-                var __theFunc = this.NMSXPropertyNamesGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.NMSXPropertyNamesGet;
+                if (callback != null) return callback();
                 // An array that a delegate returns goes straight to the caller, so changes the
                 // caller makes show up in the test's array.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, string[]>(this, "Apache.NMS.IConnectionMetaData.get_NMSXPropertyNames");
@@ -144,8 +144,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IConnectionMetaData), "ProviderMajorVersion", true, typeof(int)));
-                var __theFunc = this.ProviderMajorVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.ProviderMajorVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, the configured default behavior decides ProviderMajorVersion.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, int>(this, "Apache.NMS.IConnectionMetaData.get_ProviderMajorVersion");
             }
@@ -161,8 +161,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IConnectionMetaData), "ProviderMinorVersion", true, typeof(int)));
-                var __theFunc = this.ProviderMinorVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.ProviderMinorVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, the configured default behavior decides ProviderMinorVersion.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, int>(this, "Apache.NMS.IConnectionMetaData.get_ProviderMinorVersion");
             }
@@ -178,8 +178,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionMetaData),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Apache.NMS.IConnectionMetaData), "ProviderVersion", true, typeof(string)));
-                var __theFunc = this.ProviderVersionGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.ProviderVersionGet;
+                if (callback != null) return callback();
                 // With no delegate, ProviderVersion comes from the default behavior and may be
                 // null.
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionMetaData, string>(this, "Apache.NMS.IConnectionMetaData.get_ProviderVersion");
