@@ -51,13 +51,13 @@ namespace Apache.NMS.Fakes
         {
             // Backing-field emulation is set up only here, lazily, on the first get or set of
             // BrokerUri, never in the constructor.
-            var fields = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Uri value;
             // Both delegates must still be null, so a getter or setter a test assigned is never
             // replaced, and the instance behavior must supply an initial value through
             // TryGetValue; if any check fails, nothing changes and later calls take the delegate
             // or default path.
-            if (this.BrokerUriSetUri == null && this.BrokerUriGet == null && fields.TryGetValue(this, out value))
+            if (this.BrokerUriSetUri == null && this.BrokerUriGet == null && behavior.TryGetValue(this, out value))
             {
                 // Getter and setter share one holder, so a value written through the setter is the
                 // one the getter returns next.
@@ -72,11 +72,11 @@ namespace Apache.NMS.Fakes
         {
             // The same lazy, one-time attachment as BrokerUri, keyed on the ConsumerTransformer
             // delegates.
-            var fields = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             ConsumerTransformerDelegate value;
             // A test that assigns only one of the pair keeps the other null, and attachment is
             // then skipped for good, because the check needs both to be null.
-            if (this.ConsumerTransformerSetConsumerTransformerDelegate == null && this.ConsumerTransformerGet == null && fields.TryGetValue(this, out value))
+            if (this.ConsumerTransformerSetConsumerTransformerDelegate == null && this.ConsumerTransformerGet == null && behavior.TryGetValue(this, out value))
             {
                 // The initial stored value is whatever the instance behavior handed out, which may
                 // be null.
@@ -91,11 +91,11 @@ namespace Apache.NMS.Fakes
         {
             // The same lazy, one-time attachment as BrokerUri, keyed on the ProducerTransformer
             // delegates.
-            var fields = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             ProducerTransformerDelegate value;
             // The ProducerTransformer getter and setter must both be unassigned, or the test's own
             // delegate stays in charge.
-            if (this.ProducerTransformerSetProducerTransformerDelegate == null && this.ProducerTransformerGet == null && fields.TryGetValue(this, out value))
+            if (this.ProducerTransformerSetProducerTransformerDelegate == null && this.ProducerTransformerGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<ProducerTransformerDelegate>(value);
                 this.ProducerTransformerGet = holder.GetGetter();
@@ -108,11 +108,11 @@ namespace Apache.NMS.Fakes
         {
             // The same lazy, one-time attachment as BrokerUri, keyed on the RedeliveryPolicy
             // delegates.
-            var fields = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             global::Apache.NMS.IRedeliveryPolicy value;
             // After a successful attach both delegates are non-null, so later calls pass this
             // check no more and the holder stays in place.
-            if (this.RedeliveryPolicySetIRedeliveryPolicy == null && this.RedeliveryPolicyGet == null && fields.TryGetValue(this, out value))
+            if (this.RedeliveryPolicySetIRedeliveryPolicy == null && this.RedeliveryPolicyGet == null && behavior.TryGetValue(this, out value))
             {
                 var holder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Apache.NMS.IRedeliveryPolicy>(value);
                 this.RedeliveryPolicyGet = holder.GetGetter();
@@ -137,9 +137,9 @@ namespace Apache.NMS.Fakes
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Uri>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Uri>), this, typeof(global::Apache.NMS.IConnectionFactory), "BrokerUri", true, typeof(global::System.Uri)));
                 // The delegate is copied into a local first, so a field cleared by another thread
                 // cannot turn into a null call between the check and the call.
-                var __theFunc = this.BrokerUriGet;
+                var callback = this.BrokerUriGet;
                 // A delegate the test set always wins over the instance behavior.
-                if (__theFunc != null) return __theFunc();
+                if (callback != null) return callback();
                 // With no delegate, the result comes from the configured default behavior, which
                 // may return a default value or throw; the name string says which member was asked
                 // for.
@@ -158,8 +158,8 @@ namespace Apache.NMS.Fakes
                     value);
                 // The setter's delegate gets the value; without one, the default behavior handles
                 // a call that returns nothing.
-                var __theFunc = this.BrokerUriSetUri;
-                if (__theFunc != null) { __theFunc(value); return; }
+                var callback = this.BrokerUriSetUri;
+                if (callback != null) { callback(value); return; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIConnectionFactory>(this, "Apache.NMS.IConnectionFactory.set_BrokerUri");
             }
         }
@@ -176,8 +176,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ConsumerTransformerDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IConnectionFactory), "ConsumerTransformer", true, typeof(global::Apache.NMS.ConsumerTransformerDelegate)));
-                var __theFunc = this.ConsumerTransformerGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.ConsumerTransformerGet;
+                if (callback != null) return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionFactory, ConsumerTransformerDelegate>(this, "Apache.NMS.IConnectionFactory.get_ConsumerTransformer");
             }
             set
@@ -191,8 +191,8 @@ namespace Apache.NMS.Fakes
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ConsumerTransformerDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IConnectionFactory), "ConsumerTransformer", false, typeof(global::Apache.NMS.ConsumerTransformerDelegate)),
                     value);
-                var __theFunc = this.ConsumerTransformerSetConsumerTransformerDelegate;
-                if (__theFunc != null) { __theFunc(value); return; }
+                var callback = this.ConsumerTransformerSetConsumerTransformerDelegate;
+                if (callback != null) { callback(value); return; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIConnectionFactory>(this, "Apache.NMS.IConnectionFactory.set_ConsumerTransformer");
             }
         }
@@ -209,8 +209,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ProducerTransformerDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.IConnectionFactory), "ProducerTransformer", true, typeof(global::Apache.NMS.ProducerTransformerDelegate)));
-                var __theFunc = this.ProducerTransformerGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.ProducerTransformerGet;
+                if (callback != null) return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionFactory, ProducerTransformerDelegate>(this, "Apache.NMS.IConnectionFactory.get_ProducerTransformer");
             }
             set
@@ -224,8 +224,8 @@ namespace Apache.NMS.Fakes
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ProducerTransformerDelegate>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.IConnectionFactory), "ProducerTransformer", false, typeof(global::Apache.NMS.ProducerTransformerDelegate)),
                     value);
-                var __theFunc = this.ProducerTransformerSetProducerTransformerDelegate;
-                if (__theFunc != null) { __theFunc(value); return; }
+                var callback = this.ProducerTransformerSetProducerTransformerDelegate;
+                if (callback != null) { callback(value); return; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIConnectionFactory>(this, "Apache.NMS.IConnectionFactory.set_ProducerTransformer");
             }
         }
@@ -242,8 +242,8 @@ namespace Apache.NMS.Fakes
                 observer.Enter(
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IRedeliveryPolicy>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IRedeliveryPolicy>), this, typeof(global::Apache.NMS.IConnectionFactory), "RedeliveryPolicy", true, typeof(global::Apache.NMS.IRedeliveryPolicy)));
-                var __theFunc = this.RedeliveryPolicyGet;
-                if (__theFunc != null) return __theFunc();
+                var callback = this.RedeliveryPolicyGet;
+                if (callback != null) return callback();
                 return ((IStub)this).InstanceBehavior.Result<StubIConnectionFactory, IRedeliveryPolicy>(this, "Apache.NMS.IConnectionFactory.get_RedeliveryPolicy");
             }
             set
@@ -257,8 +257,8 @@ namespace Apache.NMS.Fakes
                     typeof(global::Apache.NMS.IConnectionFactory),
                     (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IRedeliveryPolicy>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IRedeliveryPolicy>), this, typeof(global::Apache.NMS.IConnectionFactory), "RedeliveryPolicy", false, typeof(global::Apache.NMS.IRedeliveryPolicy)),
                     value);
-                var __theFunc = this.RedeliveryPolicySetIRedeliveryPolicy;
-                if (__theFunc != null) { __theFunc(value); return; }
+                var callback = this.RedeliveryPolicySetIRedeliveryPolicy;
+                if (callback != null) { callback(value); return; }
                 ((IStub)this).InstanceBehavior.VoidResult<StubIConnectionFactory>(this, "Apache.NMS.IConnectionFactory.set_RedeliveryPolicy");
             }
         }
@@ -271,8 +271,8 @@ namespace Apache.NMS.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.IConnectionFactory), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IConnection>)((global::Apache.NMS.IConnectionFactory)this).CreateConnection);
-            var __theFunc = this.CreateConnection;
-            if (__theFunc != null) return __theFunc();
+            var callback = this.CreateConnection;
+            if (callback != null) return callback();
             // Both overloads pass the same name to the default behavior, so it cannot tell them
             // apart.
             return ((IStub)this).InstanceBehavior.Result<StubIConnectionFactory, IConnection>(this, "Apache.NMS.IConnectionFactory.CreateConnection");
@@ -285,9 +285,9 @@ namespace Apache.NMS.Fakes
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.IConnectionFactory), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::Apache.NMS.IConnection>)((global::Apache.NMS.IConnectionFactory)this).CreateConnection, userName, password);
-            var __theFunc = this.CreateConnectionStringString;
+            var callback = this.CreateConnectionStringString;
             // The credentials are handed to the test's delegate without any check.
-            if (__theFunc != null) return __theFunc(userName, password);
+            if (callback != null) return callback(userName, password);
             return ((IStub)this).InstanceBehavior.Result<StubIConnectionFactory, IConnection>(this, "Apache.NMS.IConnectionFactory.CreateConnection");
         }
     }
