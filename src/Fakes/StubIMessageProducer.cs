@@ -105,13 +105,13 @@ namespace Apache.NMS.Fakes
         {
             // The observer is told about the call before any stub delegate runs. It therefore
             // records the call even when the delegate or the fallback behavior throws.
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate points back at this explicit implementation, not at the public
                 // Close field, so the observer gets the interface member that was called.
-                var vTempDelegate = new FakesDelegates.Action(((IMessageProducer)this).Close);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Action(((IMessageProducer)this).Close);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             // The cast to object makes this a plain reference test against null, with no operator
             // overloads involved.
@@ -129,11 +129,11 @@ namespace Apache.NMS.Fakes
         {
             // Every interface member follows the same order: notify the observer, run the matching
             // public delegate if one is set, otherwise defer to the instance behavior.
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var vTempDelegate = new FakesDelegates.Func<IBytesMessage>(((IMessageProducer)this).CreateBytesMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Func<IBytesMessage>(((IMessageProducer)this).CreateBytesMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             if ((object)CreateBytesMessage != null) {
                 return CreateBytesMessage();
@@ -147,15 +147,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateBytesMessage(Byte[] body)</summary>
         IBytesMessage IMessageProducer.CreateBytesMessage(byte[] body)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The Func type, with its byte[] parameter, selects the overload that takes a
                 // body. A parameterless Func here would bind the other overload.
-                var vTempDelegate = new FakesDelegates.Func<Byte[], IBytesMessage>(((IMessageProducer)this).CreateBytesMessage);
+                var callDelegate = new FakesDelegates.Func<Byte[], IBytesMessage>(((IMessageProducer)this).CreateBytesMessage);
                 // The arguments are forwarded to the observer in declaration order. A null body is
                 // passed through unchanged.
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, body);
+                observer.Enter(typeof(IMessageProducer), callDelegate, body);
             }
             if ((object)CreateBytesMessageByteArray != null) {
                 // The body goes to the delegate as it was received. The stub neither checks nor
@@ -168,11 +168,11 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateMapMessage()</summary>
         IMapMessage IMessageProducer.CreateMapMessage()
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var vTempDelegate = new FakesDelegates.Func<IMapMessage>(((IMessageProducer)this).CreateMapMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Func<IMapMessage>(((IMessageProducer)this).CreateMapMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             if ((object)CreateMapMessage != null) {
                 return CreateMapMessage();
@@ -183,11 +183,11 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateMessage()</summary>
         IMessage IMessageProducer.CreateMessage()
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var vTempDelegate = new FakesDelegates.Func<IMessage>(((IMessageProducer)this).CreateMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Func<IMessage>(((IMessageProducer)this).CreateMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             if ((object)CreateMessage != null) {
                 return CreateMessage();
@@ -198,13 +198,13 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateObjectMessage(Object body)</summary>
         IObjectMessage IMessageProducer.CreateObjectMessage(object body)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The Func type with an object parameter ties this delegate to this single
                 // CreateObjectMessage overload.
-                var vTempDelegate = new FakesDelegates.Func<Object, IObjectMessage>(((IMessageProducer)this).CreateObjectMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, body);
+                var callDelegate = new FakesDelegates.Func<Object, IObjectMessage>(((IMessageProducer)this).CreateObjectMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate, body);
             }
             if ((object)CreateObjectMessageObject != null) {
                 return CreateObjectMessageObject(body);
@@ -215,11 +215,11 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateStreamMessage()</summary>
         IStreamMessage IMessageProducer.CreateStreamMessage()
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var vTempDelegate = new FakesDelegates.Func<IStreamMessage>(((IMessageProducer)this).CreateStreamMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Func<IStreamMessage>(((IMessageProducer)this).CreateStreamMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             if ((object)CreateStreamMessage != null) {
                 return CreateStreamMessage();
@@ -230,11 +230,11 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateTextMessage()</summary>
         ITextMessage IMessageProducer.CreateTextMessage()
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
-                var vTempDelegate = new FakesDelegates.Func<ITextMessage>(((IMessageProducer)this).CreateTextMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                var callDelegate = new FakesDelegates.Func<ITextMessage>(((IMessageProducer)this).CreateTextMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate);
             }
             if ((object)CreateTextMessage != null) {
                 return CreateTextMessage();
@@ -245,13 +245,13 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.CreateTextMessage(String text)</summary>
         ITextMessage IMessageProducer.CreateTextMessage(string text)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The Func type with a string parameter picks the overload that takes text, not
                 // the parameterless CreateTextMessage.
-                var vTempDelegate = new FakesDelegates.Func<String, ITextMessage>(((IMessageProducer)this).CreateTextMessage);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, text);
+                var callDelegate = new FakesDelegates.Func<String, ITextMessage>(((IMessageProducer)this).CreateTextMessage);
+                observer.Enter(typeof(IMessageProducer), callDelegate, text);
             }
             if ((object)CreateTextMessageString != null) {
                 return CreateTextMessageString(text);
@@ -264,15 +264,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.Send(IMessage message)</summary>
         void IMessageProducer.Send(IMessage message)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // Four Send overloads exist. The delegate type here, taking only IMessage, is what
                 // picks this one.
-                var vTempDelegate = new FakesDelegates.Action<IMessage>(((IMessageProducer)this).Send);
+                var callDelegate = new FakesDelegates.Action<IMessage>(((IMessageProducer)this).Send);
                 // Only the message is reported. The destination-free overloads give the observer
                 // no destination.
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, message);
+                observer.Enter(typeof(IMessageProducer), callDelegate, message);
             }
             // Each Send overload has its own field. Setting SendIMessage does not intercept the
             // other three overloads, and they fall through to the instance behavior.
@@ -286,15 +286,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.Send(IDestination destination, IMessage message)</summary>
         void IMessageProducer.Send(IDestination destination, IMessage message)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // Here the two-argument Action type binds the overload that takes a destination
                 // and a message.
-                var vTempDelegate = new FakesDelegates.Action<IDestination, IMessage>(((IMessageProducer)this).Send);
+                var callDelegate = new FakesDelegates.Action<IDestination, IMessage>(((IMessageProducer)this).Send);
                 // Destination comes first and message second, matching the parameter order of this
                 // overload.
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, destination, message);
+                observer.Enter(typeof(IMessageProducer), callDelegate, destination, message);
             }
             if ((object)SendIDestinationIMessage != null) {
                 SendIDestinationIMessage(destination, message);
@@ -306,15 +306,15 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.Send(IMessage message, MsgDeliveryMode deliveryMode, MsgPriority priority, TimeSpan timeToLive)</summary>
         void IMessageProducer.Send(IMessage message, MsgDeliveryMode deliveryMode, MsgPriority priority, TimeSpan timeToLive)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The four-argument Action type selects the overload with delivery mode, priority
                 // and time to live but no destination.
-                var vTempDelegate = new FakesDelegates.Action<IMessage, MsgDeliveryMode, MsgPriority, TimeSpan>(((IMessageProducer)this).Send);
+                var callDelegate = new FakesDelegates.Action<IMessage, MsgDeliveryMode, MsgPriority, TimeSpan>(((IMessageProducer)this).Send);
                 // The per-call delivery options go to the observer in the order they are declared,
                 // not in the order of the stub properties.
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, message, deliveryMode, priority, timeToLive);
+                observer.Enter(typeof(IMessageProducer), callDelegate, message, deliveryMode, priority, timeToLive);
             }
             if ((object)SendIMessageMsgDeliveryModeMsgPriorityTimeSpan != null) {
                 SendIMessageMsgDeliveryModeMsgPriorityTimeSpan(message, deliveryMode, priority, timeToLive);
@@ -326,13 +326,13 @@ namespace Apache.NMS.Fakes
         /// <summary>Sets the stub of IMessageProducer.Send(IDestination destination, IMessage message, MsgDeliveryMode deliveryMode, MsgPriority priority, TimeSpan timeToLive)</summary>
         void IMessageProducer.Send(IDestination destination, IMessage message, MsgDeliveryMode deliveryMode, MsgPriority priority, TimeSpan timeToLive)
         {
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The five-argument Action type is the only one that matches the full Send
                 // overload.
-                var vTempDelegate = new FakesDelegates.Action<IDestination, IMessage, MsgDeliveryMode, MsgPriority, TimeSpan>(((IMessageProducer)this).Send);
-                vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, destination, message, deliveryMode, priority, timeToLive);
+                var callDelegate = new FakesDelegates.Action<IDestination, IMessage, MsgDeliveryMode, MsgPriority, TimeSpan>(((IMessageProducer)this).Send);
+                observer.Enter(typeof(IMessageProducer), callDelegate, destination, message, deliveryMode, priority, timeToLive);
             }
             if ((object)SendIDestinationIMessageMsgDeliveryModeMsgPriorityTimeSpan != null) {
                 SendIDestinationIMessageMsgDeliveryModeMsgPriorityTimeSpan(destination, message, deliveryMode, priority, timeToLive);
@@ -344,109 +344,109 @@ namespace Apache.NMS.Fakes
         /// <summary>Attaches delegates to emulate IMessageProducer.DeliveryMode as a property with a backing field.</summary>
         public void AttachBackingFieldToDeliveryMode()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            MsgDeliveryMode vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            MsgDeliveryMode value;
             // The backing field is attached only when neither accessor delegate is set and the
             // instance behavior supplies a value. Setting either DeliveryModeGet or
             // DeliveryModeSetMsgDeliveryMode yourself turns this off for both, so a custom getter
             // is never overwritten by a holder.
-            if ((DeliveryModeSetMsgDeliveryMode == null) && (DeliveryModeGet == null) && vBehavior.TryGetValue<MsgDeliveryMode>(this, out vValue))
+            if ((DeliveryModeSetMsgDeliveryMode == null) && (DeliveryModeGet == null) && behavior.TryGetValue<MsgDeliveryMode>(this, out value))
             {
                 // Getter and setter come from one holder, so a value written through the setter is
                 // what the getter returns next. Separate holders would lose writes.
-                var vStubValueHolder = new StubValueHolder<MsgDeliveryMode>(vValue);
-                DeliveryModeGet = vStubValueHolder.GetGetter();
-                DeliveryModeSetMsgDeliveryMode = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<MsgDeliveryMode>(value);
+                DeliveryModeGet = holder.GetGetter();
+                DeliveryModeSetMsgDeliveryMode = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.DisableMessageID as a property with a backing field.</summary>
         public void AttachBackingFieldToDisableMessageID()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            bool vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            bool value;
             // Both the getter and the setter field must be unset, and the behavior must hand back
             // a value, before a backing field is attached.
-            if ((DisableMessageIDSetBoolean == null) && (DisableMessageIDGet == null) && vBehavior.TryGetValue<bool>(this, out vValue))
+            if ((DisableMessageIDSetBoolean == null) && (DisableMessageIDGet == null) && behavior.TryGetValue<bool>(this, out value))
             {
                 // The holder starts from the value the behavior returned, so the first read gives
                 // that value until a write replaces it.
-                var vStubValueHolder = new StubValueHolder<bool>(vValue);
-                DisableMessageIDGet = vStubValueHolder.GetGetter();
-                DisableMessageIDSetBoolean = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<bool>(value);
+                DisableMessageIDGet = holder.GetGetter();
+                DisableMessageIDSetBoolean = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.DisableMessageTimestamp as a property with a backing field.</summary>
         public void AttachBackingFieldToDisableMessageTimestamp()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            bool vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            bool value;
             // Same rule as for DisableMessageID. The two booleans each get their own holder, so a
             // write to one does not affect the other.
-            if ((DisableMessageTimestampSetBoolean == null) && (DisableMessageTimestampGet == null) && vBehavior.TryGetValue<bool>(this, out vValue))
+            if ((DisableMessageTimestampSetBoolean == null) && (DisableMessageTimestampGet == null) && behavior.TryGetValue<bool>(this, out value))
             {
-                var vStubValueHolder = new StubValueHolder<bool>(vValue);
-                DisableMessageTimestampGet = vStubValueHolder.GetGetter();
-                DisableMessageTimestampSetBoolean = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<bool>(value);
+                DisableMessageTimestampGet = holder.GetGetter();
+                DisableMessageTimestampSetBoolean = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.Priority as a property with a backing field.</summary>
         public void AttachBackingFieldToPriority()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            MsgPriority vValue;
-            if ((PrioritySetMsgPriority == null) && (PriorityGet == null) && vBehavior.TryGetValue<MsgPriority>(this, out vValue))
+            var behavior = (this as IStub).InstanceBehavior;
+            MsgPriority value;
+            if ((PrioritySetMsgPriority == null) && (PriorityGet == null) && behavior.TryGetValue<MsgPriority>(this, out value))
             {
-                var vStubValueHolder = new StubValueHolder<MsgPriority>(vValue);
-                PriorityGet = vStubValueHolder.GetGetter();
-                PrioritySetMsgPriority = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<MsgPriority>(value);
+                PriorityGet = holder.GetGetter();
+                PrioritySetMsgPriority = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.ProducerTransformer as a property with a backing field.</summary>
         public void AttachBackingFieldToProducerTransformer()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            ProducerTransformerDelegate vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            ProducerTransformerDelegate value;
             // The value may be a null delegate if the behavior returns one. The holder stores it
             // as given, and the getter then returns null.
-            if ((ProducerTransformerSetProducerTransformerDelegate == null) && (ProducerTransformerGet == null) && vBehavior.TryGetValue<ProducerTransformerDelegate>(this, out vValue))
+            if ((ProducerTransformerSetProducerTransformerDelegate == null) && (ProducerTransformerGet == null) && behavior.TryGetValue<ProducerTransformerDelegate>(this, out value))
             {
-                var vStubValueHolder = new StubValueHolder<ProducerTransformerDelegate>(vValue);
-                ProducerTransformerGet = vStubValueHolder.GetGetter();
-                ProducerTransformerSetProducerTransformerDelegate = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<ProducerTransformerDelegate>(value);
+                ProducerTransformerGet = holder.GetGetter();
+                ProducerTransformerSetProducerTransformerDelegate = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.RequestTimeout as a property with a backing field.</summary>
         public void AttachBackingFieldToRequestTimeout()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            TimeSpan vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            TimeSpan value;
             // RequestTimeout and TimeToLive share the TimeSpan type but are kept in separate
             // holders, so setting one does not change the other.
-            if ((RequestTimeoutSetTimeSpan == null) && (RequestTimeoutGet == null) && vBehavior.TryGetValue<TimeSpan>(this, out vValue))
+            if ((RequestTimeoutSetTimeSpan == null) && (RequestTimeoutGet == null) && behavior.TryGetValue<TimeSpan>(this, out value))
             {
-                var vStubValueHolder = new StubValueHolder<TimeSpan>(vValue);
-                RequestTimeoutGet = vStubValueHolder.GetGetter();
-                RequestTimeoutSetTimeSpan = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<TimeSpan>(value);
+                RequestTimeoutGet = holder.GetGetter();
+                RequestTimeoutSetTimeSpan = holder.GetSetter();
             }
         }
 
         /// <summary>Attaches delegates to emulate IMessageProducer.TimeToLive as a property with a backing field.</summary>
         public void AttachBackingFieldToTimeToLive()
         {
-            var vBehavior = (this as IStub).InstanceBehavior;
-            TimeSpan vValue;
+            var behavior = (this as IStub).InstanceBehavior;
+            TimeSpan value;
             // The guard is the same as for the other properties. After the first attach, later
             // calls change nothing.
-            if ((TimeToLiveSetTimeSpan == null) && (TimeToLiveGet == null) && vBehavior.TryGetValue<TimeSpan>(this, out vValue))
+            if ((TimeToLiveSetTimeSpan == null) && (TimeToLiveGet == null) && behavior.TryGetValue<TimeSpan>(this, out value))
             {
-                var vStubValueHolder = new StubValueHolder<TimeSpan>(vValue);
-                TimeToLiveGet = vStubValueHolder.GetGetter();
-                TimeToLiveSetTimeSpan = vStubValueHolder.GetSetter();
+                var holder = new StubValueHolder<TimeSpan>(value);
+                TimeToLiveGet = holder.GetGetter();
+                TimeToLiveSetTimeSpan = holder.GetSetter();
             }
         }
 
@@ -459,13 +459,13 @@ namespace Apache.NMS.Fakes
                 // both delegates are non-null and the guard in AttachBackingFieldToDeliveryMode
                 // fails. If the behavior offers no value, it is retried on each access.
                 AttachBackingFieldToDeliveryMode();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     // The true argument binds the getter. The setter below passes false. Swapping
                     // them would report the wrong accessor to the observer.
-                    var vTempDelegate = (FakesDelegates.Func<MsgDeliveryMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsgDeliveryMode>), this, typeof(IMessageProducer), "DeliveryMode", true, typeof(MsgDeliveryMode));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<MsgDeliveryMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsgDeliveryMode>), this, typeof(IMessageProducer), "DeliveryMode", true, typeof(MsgDeliveryMode));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)DeliveryModeGet != null) {
                     return DeliveryModeGet();
@@ -479,14 +479,14 @@ namespace Apache.NMS.Fakes
                 // The setter also attaches, so a write before any read still lands in the shared
                 // holder and a later get returns it.
                 AttachBackingFieldToDeliveryMode();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
                     // The false argument binds the setter accessor for the observer.
-                    var vTempDelegate = (FakesDelegates.Action<MsgDeliveryMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsgDeliveryMode>), this, typeof(IMessageProducer), "DeliveryMode", false, typeof(MsgDeliveryMode));
+                    var callDelegate = (FakesDelegates.Action<MsgDeliveryMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsgDeliveryMode>), this, typeof(IMessageProducer), "DeliveryMode", false, typeof(MsgDeliveryMode));
                     // The observer sees the new value before it is stored or handed to the setter
                     // delegate.
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 // Once a backing field is attached, this branch always runs, so the behavior's set
                 // path is bypassed.
@@ -506,11 +506,11 @@ namespace Apache.NMS.Fakes
                 // It attaches before the observer check, so the observer sees the call only after
                 // the holder is in place.
                 AttachBackingFieldToDisableMessageID();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMessageProducer), "DisableMessageID", true, typeof(bool));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMessageProducer), "DisableMessageID", true, typeof(bool));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)DisableMessageIDGet != null) {
                     // This returns the holder's current value, or whatever a user-supplied getter
@@ -524,11 +524,11 @@ namespace Apache.NMS.Fakes
                 // Writes go through the same attach step as reads, so the holder is shared no
                 // matter which accessor is used first.
                 AttachBackingFieldToDisableMessageID();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMessageProducer), "DisableMessageID", false, typeof(bool));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMessageProducer), "DisableMessageID", false, typeof(bool));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)DisableMessageIDSetBoolean != null) {
                     DisableMessageIDSetBoolean(value);
@@ -544,11 +544,11 @@ namespace Apache.NMS.Fakes
             get
             {
                 AttachBackingFieldToDisableMessageTimestamp();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMessageProducer), "DisableMessageTimestamp", true, typeof(bool));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMessageProducer), "DisableMessageTimestamp", true, typeof(bool));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)DisableMessageTimestampGet != null) {
                     return DisableMessageTimestampGet();
@@ -558,11 +558,11 @@ namespace Apache.NMS.Fakes
             set
             {
                 AttachBackingFieldToDisableMessageTimestamp();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMessageProducer), "DisableMessageTimestamp", false, typeof(bool));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMessageProducer), "DisableMessageTimestamp", false, typeof(bool));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)DisableMessageTimestampSetBoolean != null) {
                     DisableMessageTimestampSetBoolean(value);
@@ -579,11 +579,11 @@ namespace Apache.NMS.Fakes
             {
                 // The priority is stored as given, and no range is enforced on the value.
                 AttachBackingFieldToPriority();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<MsgPriority>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsgPriority>), this, typeof(IMessageProducer), "Priority", true, typeof(MsgPriority));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<MsgPriority>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsgPriority>), this, typeof(IMessageProducer), "Priority", true, typeof(MsgPriority));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)PriorityGet != null) {
                     return PriorityGet();
@@ -595,11 +595,11 @@ namespace Apache.NMS.Fakes
                 // A setter call with no delegate and no behavior value falls through to the
                 // behavior's void path.
                 AttachBackingFieldToPriority();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<MsgPriority>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsgPriority>), this, typeof(IMessageProducer), "Priority", false, typeof(MsgPriority));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<MsgPriority>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsgPriority>), this, typeof(IMessageProducer), "Priority", false, typeof(MsgPriority));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)PrioritySetMsgPriority != null) {
                     PrioritySetMsgPriority(value);
@@ -617,11 +617,11 @@ namespace Apache.NMS.Fakes
                 // The transformer property follows the same attach-then-observe order as the other
                 // properties.
                 AttachBackingFieldToProducerTransformer();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(IMessageProducer), "ProducerTransformer", true, typeof(ProducerTransformerDelegate));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(IMessageProducer), "ProducerTransformer", true, typeof(ProducerTransformerDelegate));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)ProducerTransformerGet != null) {
                     return ProducerTransformerGet();
@@ -632,11 +632,11 @@ namespace Apache.NMS.Fakes
             {
                 // Assigning null here stores null in the holder when a backing field is attached.
                 AttachBackingFieldToProducerTransformer();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(IMessageProducer), "ProducerTransformer", false, typeof(ProducerTransformerDelegate));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(IMessageProducer), "ProducerTransformer", false, typeof(ProducerTransformerDelegate));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)ProducerTransformerSetProducerTransformerDelegate != null) {
                     ProducerTransformerSetProducerTransformerDelegate(value);
@@ -653,11 +653,11 @@ namespace Apache.NMS.Fakes
             {
                 // The timeout is stored as given. Zero and negative spans are accepted.
                 AttachBackingFieldToRequestTimeout();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<TimeSpan>), this, typeof(IMessageProducer), "RequestTimeout", true, typeof(TimeSpan));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<TimeSpan>), this, typeof(IMessageProducer), "RequestTimeout", true, typeof(TimeSpan));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)RequestTimeoutGet != null) {
                     return RequestTimeoutGet();
@@ -669,11 +669,11 @@ namespace Apache.NMS.Fakes
                 // Writes reach the holder only when the attach succeeded. Otherwise they go to the
                 // instance behavior.
                 AttachBackingFieldToRequestTimeout();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<TimeSpan>), this, typeof(IMessageProducer), "RequestTimeout", false, typeof(TimeSpan));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<TimeSpan>), this, typeof(IMessageProducer), "RequestTimeout", false, typeof(TimeSpan));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)RequestTimeoutSetTimeSpan != null) {
                     RequestTimeoutSetTimeSpan(value);
@@ -691,11 +691,11 @@ namespace Apache.NMS.Fakes
                 // Time to live here is the producer-level default. Per-call values passed to Send
                 // are not written into it.
                 AttachBackingFieldToTimeToLive();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Func<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<TimeSpan>), this, typeof(IMessageProducer), "TimeToLive", true, typeof(TimeSpan));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate);
+                    var callDelegate = (FakesDelegates.Func<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<TimeSpan>), this, typeof(IMessageProducer), "TimeToLive", true, typeof(TimeSpan));
+                    observer.Enter(typeof(IMessageProducer), callDelegate);
                 }
                 if ((object)TimeToLiveGet != null) {
                     return TimeToLiveGet();
@@ -707,11 +707,11 @@ namespace Apache.NMS.Fakes
                 // A write, like a read, attaches the backing field first, so the order of get and
                 // set calls does not matter.
                 AttachBackingFieldToTimeToLive();
-                var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-                if (vInstanceObserver != null)
+                var observer = (this as IStubObservable).InstanceObserver;
+                if (observer != null)
                 {
-                    var vTempDelegate = (FakesDelegates.Action<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<TimeSpan>), this, typeof(IMessageProducer), "TimeToLive", false, typeof(TimeSpan));
-                    vInstanceObserver.Enter(typeof(IMessageProducer), vTempDelegate, value);
+                    var callDelegate = (FakesDelegates.Action<TimeSpan>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<TimeSpan>), this, typeof(IMessageProducer), "TimeToLive", false, typeof(TimeSpan));
+                    observer.Enter(typeof(IMessageProducer), callDelegate, value);
                 }
                 if ((object)TimeToLiveSetTimeSpan != null) {
                     TimeToLiveSetTimeSpan(value);
@@ -726,15 +726,15 @@ namespace Apache.NMS.Fakes
         {
             // Dispose is reported to the observer as an IDisposable member, not as part of
             // IMessageProducer.
-            var vInstanceObserver = (this as IStubObservable).InstanceObserver;
-            if (vInstanceObserver != null)
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to IDisposable binds the explicit interface method, not the public
                 // Dispose field of the same name.
-                var vTempDelegate = new FakesDelegates.Action(((IDisposable)this).Dispose);
+                var callDelegate = new FakesDelegates.Action(((IDisposable)this).Dispose);
                 // Because the observer entry uses typeof(IDisposable), filtering by interface
                 // separates it from the producer calls.
-                vInstanceObserver.Enter(typeof(IDisposable), vTempDelegate);
+                observer.Enter(typeof(IDisposable), callDelegate);
             }
             // Because this member is implemented explicitly, the public field named Dispose does
             // not clash with the method.
