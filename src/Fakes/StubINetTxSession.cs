@@ -28,7 +28,7 @@ namespace Apache.NMS.Fakes
             get
             {
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<AcknowledgementMode>), this, typeof(ISession), "AcknowledgementMode", true, typeof(AcknowledgementMode)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<AcknowledgementMode>), this, typeof(ISession), "AcknowledgementMode", true, typeof(AcknowledgementMode)));
                 }
                 return AcknowledgementModeGet != null ?
                     AcknowledgementModeGet() :
@@ -360,7 +360,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToEnlistsMsDtcNativeResource();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(INetTxSession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(INetTxSession), "EnlistsMsDtcNativeResource", true, typeof(bool)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(INetTxSession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(INetTxSession), "EnlistsMsDtcNativeResource", true, typeof(bool)));
                 }
                 return EnlistsMsDtcNativeResourceGet != null ?
                     EnlistsMsDtcNativeResourceGet() :
@@ -370,7 +370,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToEnlistsMsDtcNativeResource();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(INetTxSession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(INetTxSession), "EnlistsMsDtcNativeResource", false, typeof(bool)), value);
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(INetTxSession), StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(INetTxSession), "EnlistsMsDtcNativeResource", false, typeof(bool)), value);
                 }
                 if (EnlistsMsDtcNativeResourceSetBoolean != null) {
                     EnlistsMsDtcNativeResourceSetBoolean(value);
@@ -456,7 +456,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToConsumerTransformer();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ConsumerTransformerDelegate>), this, typeof(ISession), "ConsumerTransformer", true, typeof(ConsumerTransformerDelegate)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ConsumerTransformerDelegate>), this, typeof(ISession), "ConsumerTransformer", true, typeof(ConsumerTransformerDelegate)));
                 }
                 return ConsumerTransformerGet != null ?
                     ConsumerTransformerGet() :
@@ -466,7 +466,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToConsumerTransformer();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ConsumerTransformerDelegate>), this, typeof(ISession), "ConsumerTransformer", false, typeof(ConsumerTransformerDelegate)), value);
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Action<ConsumerTransformerDelegate>), this, typeof(ISession), "ConsumerTransformer", false, typeof(ConsumerTransformerDelegate)), value);
                 }
                 if (ConsumerTransformerSetConsumerTransformerDelegate != null) {
                     ConsumerTransformerSetConsumerTransformerDelegate(value);
@@ -500,7 +500,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToProducerTransformer();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(ISession), "ProducerTransformer", true, typeof(ProducerTransformerDelegate)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(ISession), "ProducerTransformer", true, typeof(ProducerTransformerDelegate)));
                 }
                 return ProducerTransformerGet != null ?
                     ProducerTransformerGet() :
@@ -510,7 +510,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToProducerTransformer();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(ISession), "ProducerTransformer", false, typeof(ProducerTransformerDelegate)), value);
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(ISession), "ProducerTransformer", false, typeof(ProducerTransformerDelegate)), value);
                 }
                 if (ProducerTransformerSetProducerTransformerDelegate != null) {
                     ProducerTransformerSetProducerTransformerDelegate(value);
@@ -544,7 +544,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToRequestTimeout();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.TimeSpan>), this, typeof(ISession), "RequestTimeout", true, typeof(System.TimeSpan)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.TimeSpan>), this, typeof(ISession), "RequestTimeout", true, typeof(System.TimeSpan)));
                 }
                 return RequestTimeoutGet != null ?
                     RequestTimeoutGet() :
@@ -554,7 +554,7 @@ namespace Apache.NMS.Fakes
             {
                 AttachBackingFieldToRequestTimeout();
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.TimeSpan>), this, typeof(ISession), "RequestTimeout", false, typeof(System.TimeSpan)), value);
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.TimeSpan>), this, typeof(ISession), "RequestTimeout", false, typeof(System.TimeSpan)), value);
                 }
                 if (RequestTimeoutSetTimeSpan != null) {
                     RequestTimeoutSetTimeSpan(value);
@@ -572,7 +572,7 @@ namespace Apache.NMS.Fakes
             get
             {
                 if (((IStubObservable)this).InstanceObserver != null) {
-                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), (System.Delegate)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ISession), "Transacted", true, typeof(bool)));
+                    ((IStubObservable)this).InstanceObserver.Enter(typeof(ISession), StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ISession), "Transacted", true, typeof(bool)));
                 }
                 return TransactedGet != null ?
                     TransactedGet() :
