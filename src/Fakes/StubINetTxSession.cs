@@ -348,9 +348,9 @@ namespace Apache.NMS.Fakes
             if (EnlistsMsDtcNativeResourceSetBoolean != null || EnlistsMsDtcNativeResourceGet != null)
                 return;
             bool v; if (((IStub)this).InstanceBehavior.TryGetValue<bool>(this, out v)) {
-                StubValueHolder<bool> h = new StubValueHolder<bool>(v);
-                EnlistsMsDtcNativeResourceGet = h.GetGetter();
-                EnlistsMsDtcNativeResourceSetBoolean = h.GetSetter();
+                StubValueHolder<bool> holder = new StubValueHolder<bool>(v);
+                EnlistsMsDtcNativeResourceGet = holder.GetGetter();
+                EnlistsMsDtcNativeResourceSetBoolean = holder.GetSetter();
             }
         }
 
@@ -444,9 +444,9 @@ namespace Apache.NMS.Fakes
             if (ConsumerTransformerSetConsumerTransformerDelegate != null || ConsumerTransformerGet != null)
                 return;
             ConsumerTransformerDelegate v; if (((IStub)this).InstanceBehavior.TryGetValue<ConsumerTransformerDelegate>(this, out v)) {
-                StubValueHolder<ConsumerTransformerDelegate> h = new StubValueHolder<ConsumerTransformerDelegate>(v);
-                ConsumerTransformerGet = h.GetGetter();
-                ConsumerTransformerSetConsumerTransformerDelegate = h.GetSetter();
+                StubValueHolder<ConsumerTransformerDelegate> holder = new StubValueHolder<ConsumerTransformerDelegate>(v);
+                ConsumerTransformerGet = holder.GetGetter();
+                ConsumerTransformerSetConsumerTransformerDelegate = holder.GetSetter();
             }
         }
 
@@ -488,9 +488,9 @@ namespace Apache.NMS.Fakes
             if (ProducerTransformerSetProducerTransformerDelegate != null || ProducerTransformerGet != null)
                 return;
             ProducerTransformerDelegate v; if (((IStub)this).InstanceBehavior.TryGetValue<ProducerTransformerDelegate>(this, out v)) {
-                StubValueHolder<ProducerTransformerDelegate> h = new StubValueHolder<ProducerTransformerDelegate>(v);
-                ProducerTransformerGet = h.GetGetter();
-                ProducerTransformerSetProducerTransformerDelegate = h.GetSetter();
+                StubValueHolder<ProducerTransformerDelegate> holder = new StubValueHolder<ProducerTransformerDelegate>(v);
+                ProducerTransformerGet = holder.GetGetter();
+                ProducerTransformerSetProducerTransformerDelegate = holder.GetSetter();
             }
         }
 
@@ -532,9 +532,9 @@ namespace Apache.NMS.Fakes
             if (RequestTimeoutSetTimeSpan != null || RequestTimeoutGet != null)
                 return;
             System.TimeSpan v; if (((IStub)this).InstanceBehavior.TryGetValue<System.TimeSpan>(this, out v)) {
-                StubValueHolder<System.TimeSpan> h = new StubValueHolder<System.TimeSpan>(v);
-                RequestTimeoutGet = h.GetGetter();
-                RequestTimeoutSetTimeSpan = h.GetSetter();
+                StubValueHolder<System.TimeSpan> holder = new StubValueHolder<System.TimeSpan>(v);
+                RequestTimeoutGet = holder.GetGetter();
+                RequestTimeoutSetTimeSpan = holder.GetSetter();
             }
         }
 
