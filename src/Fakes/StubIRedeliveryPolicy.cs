@@ -65,13 +65,13 @@ namespace Apache.NMS.Fakes {
             // The observer is notified before the test's delegate runs, so the call is recorded
             // even when the delegate throws. With no observer set, nothing is recorded and no
             // delegate object is built.
-            var call = ((IStubObservable)this).InstanceObserver;
-            if (call != null) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The recorded delegate points back at this explicit interface method rather than
                 // at RedeliveryDelayInt32, so the observer sees the interface member that was
                 // called whatever behavior the test plugged in.
                 var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(((IRedeliveryPolicy)this).RedeliveryDelay);
-                call.Enter(typeof(IRedeliveryPolicy), d, redeliveredCounter);
+                observer.Enter(typeof(IRedeliveryPolicy), d, redeliveredCounter);
             }
             // The field is copied to a local before the null check, so a delegate swapped or
             // cleared on another thread between the check and the call cannot turn into a null
@@ -90,13 +90,13 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.BackOffMultiplier" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToBackOffMultiplier() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int v;
             // Backing storage is attached only when neither the getter nor the setter delegate is
             // set and the instance behavior can supply an initial value. A test that set either
             // delegate keeps full control, and the other one stays null rather than being paired
             // with a storage it never asked for.
-            if (this.BackOffMultiplierSetInt32 == null && this.BackOffMultiplierGet == null && stub.TryGetValue(this, out v)) {
+            if (this.BackOffMultiplierSetInt32 == null && this.BackOffMultiplierGet == null && behavior.TryGetValue(this, out v)) {
                 // One holder feeds both delegates, so a value written through the setter is the
                 // value the getter returns next. If the two delegates came from separate holders,
                 // reads would never see writes.
@@ -114,14 +114,14 @@ namespace Apache.NMS.Fakes {
                 // under a value-supplying behavior already finds the getter delegate and returns
                 // the stored value instead of falling through to InstanceBehavior.Result.
                 this.AttachBackingFieldToBackOffMultiplier();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     // Properties have no method group to wrap directly, so the observed delegate
                     // is bound by property name. The flag true selects the getter and false the
                     // setter. The name string must match the interface member exactly, or the
                     // binding does not find it.
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "BackOffMultiplier", true, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.BackOffMultiplierGet;
                 if ((object)func != null) {
@@ -136,10 +136,10 @@ namespace Apache.NMS.Fakes {
                 // storage, and a later read returns it. Once attached, later calls find the
                 // delegates non-null and the attach step does nothing.
                 this.AttachBackingFieldToBackOffMultiplier();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "BackOffMultiplier", false, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.BackOffMultiplierSetInt32;
                 if ((object)action != null) {
@@ -155,11 +155,11 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.CollisionAvoidancePercent" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToCollisionAvoidancePercent() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int v;
             // The same rule applies as for BackOffMultiplier: storage is attached only when both
             // delegates are null and the behavior supplies a starting value.
-            if (this.CollisionAvoidancePercentSetInt32 == null && this.CollisionAvoidancePercentGet == null && stub.TryGetValue(this, out v)) {
+            if (this.CollisionAvoidancePercentSetInt32 == null && this.CollisionAvoidancePercentGet == null && behavior.TryGetValue(this, out v)) {
                 var storage = new StubValueHolder<int>(v);
                 this.CollisionAvoidancePercentGet  = storage.GetGetter();
                 this.CollisionAvoidancePercentSetInt32 = storage.GetSetter();
@@ -173,10 +173,10 @@ namespace Apache.NMS.Fakes {
                 // Attaching before observing means the first read already goes through the stored
                 // value when the behavior supplies one.
                 this.AttachBackingFieldToCollisionAvoidancePercent();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "CollisionAvoidancePercent", true, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.CollisionAvoidancePercentGet;
                 if ((object)func != null) {
@@ -186,10 +186,10 @@ namespace Apache.NMS.Fakes {
             }
             set {
                 this.AttachBackingFieldToCollisionAvoidancePercent();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "CollisionAvoidancePercent", false, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.CollisionAvoidancePercentSetInt32;
                 if ((object)action != null) {
@@ -202,12 +202,12 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.InitialRedeliveryDelay" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToInitialRedeliveryDelay() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int v;
             // Storage is attached only when neither InitialRedeliveryDelay delegate is set and the
             // behavior yields an initial value. Otherwise the property keeps routing to delegates
             // or the behavior.
-            if (this.InitialRedeliveryDelaySetInt32 == null && this.InitialRedeliveryDelayGet == null && stub.TryGetValue(this, out v)) {
+            if (this.InitialRedeliveryDelaySetInt32 == null && this.InitialRedeliveryDelayGet == null && behavior.TryGetValue(this, out v)) {
                 var storage = new StubValueHolder<int>(v);
                 this.InitialRedeliveryDelayGet  = storage.GetGetter();
                 this.InitialRedeliveryDelaySetInt32 = storage.GetSetter();
@@ -219,10 +219,10 @@ namespace Apache.NMS.Fakes {
         int global::Apache.NMS.IRedeliveryPolicy.InitialRedeliveryDelay {
             get {
                 this.AttachBackingFieldToInitialRedeliveryDelay();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "InitialRedeliveryDelay", true, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.InitialRedeliveryDelayGet;
                 if ((object)func != null) {
@@ -232,10 +232,10 @@ namespace Apache.NMS.Fakes {
             }
             set {
                 this.AttachBackingFieldToInitialRedeliveryDelay();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "InitialRedeliveryDelay", false, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.InitialRedeliveryDelaySetInt32;
                 if ((object)action != null) {
@@ -248,12 +248,12 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.MaximumRedeliveries" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToMaximumRedeliveries() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int v;
             // Storage is attached only when neither MaximumRedeliveries delegate is set and the
             // behavior yields an initial value. Setting just one delegate leaves the other side
             // going to the behavior.
-            if (this.MaximumRedeliveriesSetInt32 == null && this.MaximumRedeliveriesGet == null && stub.TryGetValue(this, out v)) {
+            if (this.MaximumRedeliveriesSetInt32 == null && this.MaximumRedeliveriesGet == null && behavior.TryGetValue(this, out v)) {
                 var storage = new StubValueHolder<int>(v);
                 this.MaximumRedeliveriesGet  = storage.GetGetter();
                 this.MaximumRedeliveriesSetInt32 = storage.GetSetter();
@@ -265,10 +265,10 @@ namespace Apache.NMS.Fakes {
         int global::Apache.NMS.IRedeliveryPolicy.MaximumRedeliveries {
             get {
                 this.AttachBackingFieldToMaximumRedeliveries();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "MaximumRedeliveries", true, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.MaximumRedeliveriesGet;
                 if ((object)func != null) {
@@ -278,10 +278,10 @@ namespace Apache.NMS.Fakes {
             }
             set {
                 this.AttachBackingFieldToMaximumRedeliveries();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "MaximumRedeliveries", false, typeof(int));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.MaximumRedeliveriesSetInt32;
                 if ((object)action != null) {
@@ -298,12 +298,12 @@ namespace Apache.NMS.Fakes {
             // Clone has no backing-field path. It runs the Clone delegate when one is set,
             // otherwise it asks the instance behavior, so a copy of the stub is produced only if
             // one of those creates it.
-            var call = ((IStubObservable)this).InstanceObserver;
-            if (call != null) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null) {
                 // The recorded delegate targets ICloneable.Clone on this instance, not the public
                 // Clone field, which shares the name.
                 var d = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((global::System.ICloneable)this).Clone);
-                call.Enter(typeof(global::System.ICloneable), d);
+                observer.Enter(typeof(global::System.ICloneable), d);
             }
             // The public field named Clone holds the test's delegate. Because the interface method
             // is implemented explicitly, the names do not clash.
@@ -316,12 +316,12 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.UseCollisionAvoidance" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToUseCollisionAvoidance() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool v;
             // The bool properties follow the int ones: storage is attached only when both
             // delegates are null and the behavior supplies a value, and one holder feeds both
             // delegates.
-            if (this.UseCollisionAvoidanceSetBoolean == null && this.UseCollisionAvoidanceGet == null && stub.TryGetValue(this, out v)) {
+            if (this.UseCollisionAvoidanceSetBoolean == null && this.UseCollisionAvoidanceGet == null && behavior.TryGetValue(this, out v)) {
                 var storage = new StubValueHolder<bool>(v);
                 this.UseCollisionAvoidanceGet  = storage.GetGetter();
                 this.UseCollisionAvoidanceSetBoolean = storage.GetSetter();
@@ -333,10 +333,10 @@ namespace Apache.NMS.Fakes {
         bool global::Apache.NMS.IRedeliveryPolicy.UseCollisionAvoidance {
             get {
                 this.AttachBackingFieldToUseCollisionAvoidance();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "UseCollisionAvoidance", true, typeof(bool));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.UseCollisionAvoidanceGet;
                 if ((object)func != null) {
@@ -346,10 +346,10 @@ namespace Apache.NMS.Fakes {
             }
             set {
                 this.AttachBackingFieldToUseCollisionAvoidance();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "UseCollisionAvoidance", false, typeof(bool));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.UseCollisionAvoidanceSetBoolean;
                 if ((object)action != null) {
@@ -362,11 +362,11 @@ namespace Apache.NMS.Fakes {
         
         /// <summary>Attaches delegates to emulate <see cref="P:Apache.NMS.Fakes.StubIRedeliveryPolicy.UseExponentialBackOff" /> as a property with a backing field.</summary>
         public void AttachBackingFieldToUseExponentialBackOff() {
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool v;
             // Storage for UseExponentialBackOff is attached under the same rule, both delegates
             // null and an initial value available from the behavior.
-            if (this.UseExponentialBackOffSetBoolean == null && this.UseExponentialBackOffGet == null && stub.TryGetValue(this, out v)) {
+            if (this.UseExponentialBackOffSetBoolean == null && this.UseExponentialBackOffGet == null && behavior.TryGetValue(this, out v)) {
                 var storage = new StubValueHolder<bool>(v);
                 this.UseExponentialBackOffGet  = storage.GetGetter();
                 this.UseExponentialBackOffSetBoolean = storage.GetSetter();
@@ -380,10 +380,10 @@ namespace Apache.NMS.Fakes {
                 // Attaching first lets a read before any write return the behavior-supplied
                 // starting value through the new getter.
                 this.AttachBackingFieldToUseExponentialBackOff();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "UseExponentialBackOff", true, typeof(bool));
-                    call.Enter(typeof(IRedeliveryPolicy), d);
+                    observer.Enter(typeof(IRedeliveryPolicy), d);
                 }
                 var func = this.UseExponentialBackOffGet;
                 if ((object)func != null) {
@@ -393,10 +393,10 @@ namespace Apache.NMS.Fakes {
             }
             set {
                 this.AttachBackingFieldToUseExponentialBackOff();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null) {
                     var d = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Apache.NMS.IRedeliveryPolicy), "UseExponentialBackOff", false, typeof(bool));
-                    call.Enter(typeof(IRedeliveryPolicy), d, value);
+                    observer.Enter(typeof(IRedeliveryPolicy), d, value);
                 }
                 var action = this.UseExponentialBackOffSetBoolean;
                 if ((object)action != null) {
