@@ -114,16 +114,16 @@ namespace Apache.NMS.Fakes
         /// <returns>Sets the stub of IConnectionFactory.CreateConnection()</returns>
         IConnection IConnectionFactory.CreateConnection()
         {
-            var inst = this.InstanceObserver;
-            if (inst != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<IConnection> action = ((IConnectionFactory)this).CreateConnection;
-                inst.Enter(typeof(IConnectionFactory), action);
+                FakesDelegates.Func<IConnection> callDelegate = ((IConnectionFactory)this).CreateConnection;
+                observer.Enter(typeof(IConnectionFactory), callDelegate);
             }
-            var fallback = this.CreateConnection;
-            if (fallback != null)
+            var callback = this.CreateConnection;
+            if (callback != null)
             {
-                return fallback();
+                return callback();
             }
             return this.InstanceBehavior.Result<StubINetTxConnectionFactory, IConnection>(this, "Apache.NMS.IConnectionFactory.CreateConnection");
         }
@@ -131,16 +131,16 @@ namespace Apache.NMS.Fakes
         /// <returns>Sets the stub of IConnectionFactory.CreateConnection(String userName, String password)</returns>
         IConnection IConnectionFactory.CreateConnection(string userName, string password)
         {
-            var inst = this.InstanceObserver;
-            if (inst != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string, string, IConnection> action = ((IConnectionFactory)this).CreateConnection;
-                inst.Enter(typeof(IConnectionFactory), action, userName, password);
+                FakesDelegates.Func<string, string, IConnection> callDelegate = ((IConnectionFactory)this).CreateConnection;
+                observer.Enter(typeof(IConnectionFactory), callDelegate, userName, password);
             }
-            var fallback = this.CreateConnectionStringString;
-            if (fallback != null)
+            var callback = this.CreateConnectionStringString;
+            if (callback != null)
             {
-                return fallback(userName, password);
+                return callback(userName, password);
             }
             return this.InstanceBehavior.Result<StubINetTxConnectionFactory, IConnection>(this, "Apache.NMS.IConnectionFactory.CreateConnection");
         }
@@ -148,16 +148,16 @@ namespace Apache.NMS.Fakes
         /// <returns>Sets the stub of INetTxConnectionFactory.CreateNetTxConnection()</returns>
         INetTxConnection INetTxConnectionFactory.CreateNetTxConnection()
         {
-            var inst = this.InstanceObserver;
-            if (inst != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<INetTxConnection> action = ((INetTxConnectionFactory)this).CreateNetTxConnection;
-                inst.Enter(typeof(INetTxConnectionFactory), action);
+                FakesDelegates.Func<INetTxConnection> callDelegate = ((INetTxConnectionFactory)this).CreateNetTxConnection;
+                observer.Enter(typeof(INetTxConnectionFactory), callDelegate);
             }
-            var fallback = this.CreateNetTxConnection;
-            if (fallback != null)
+            var callback = this.CreateNetTxConnection;
+            if (callback != null)
             {
-                return fallback();
+                return callback();
             }
             return this.InstanceBehavior.Result<StubINetTxConnectionFactory, INetTxConnection>(this, "Apache.NMS.INetTxConnectionFactory.CreateNetTxConnection");
         }
@@ -165,16 +165,16 @@ namespace Apache.NMS.Fakes
         /// <returns>Sets the stub of INetTxConnectionFactory.CreateNetTxConnection(String userName, String password)</returns>
         INetTxConnection INetTxConnectionFactory.CreateNetTxConnection(string userName, string password)
         {
-            var inst = this.InstanceObserver;
-            if (inst != null)
+            var observer = this.InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Func<string, string, INetTxConnection> action = ((INetTxConnectionFactory)this).CreateNetTxConnection;
-                inst.Enter(typeof(INetTxConnectionFactory), action, userName, password);
+                FakesDelegates.Func<string, string, INetTxConnection> callDelegate = ((INetTxConnectionFactory)this).CreateNetTxConnection;
+                observer.Enter(typeof(INetTxConnectionFactory), callDelegate, userName, password);
             }
-            var fallback = this.CreateNetTxConnectionStringString;
-            if (fallback != null)
+            var callback = this.CreateNetTxConnectionStringString;
+            if (callback != null)
             {
-                return fallback(userName, password);
+                return callback(userName, password);
             }
             return this.InstanceBehavior.Result<StubINetTxConnectionFactory, INetTxConnection>(this, "Apache.NMS.INetTxConnectionFactory.CreateNetTxConnection");
         }
@@ -185,16 +185,16 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToBrokerUri();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<System.Uri> action = (FakesDelegates.Func<System.Uri>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Uri>), this, typeof(IConnectionFactory), "BrokerUri", true, typeof(System.Uri));
-                    inst.Enter(typeof(IConnectionFactory), action);
+                    FakesDelegates.Func<System.Uri> callDelegate = (FakesDelegates.Func<System.Uri>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Uri>), this, typeof(IConnectionFactory), "BrokerUri", true, typeof(System.Uri));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate);
                 }
-                var fallback = this.BrokerUriGet;
-                if (fallback != null)
+                var callback = this.BrokerUriGet;
+                if (callback != null)
                 {
-                    return fallback();
+                    return callback();
                 }
                 return this.InstanceBehavior.Result<StubINetTxConnectionFactory, Uri>(this, "Apache.NMS.IConnectionFactory.get_BrokerUri");
             }
@@ -202,16 +202,16 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToBrokerUri();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<System.Uri> action = (FakesDelegates.Action<System.Uri>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Uri>), this, typeof(IConnectionFactory), "BrokerUri", false, typeof(System.Uri));
-                    inst.Enter(typeof(IConnectionFactory), action, value);
+                    FakesDelegates.Action<System.Uri> callDelegate = (FakesDelegates.Action<System.Uri>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Uri>), this, typeof(IConnectionFactory), "BrokerUri", false, typeof(System.Uri));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate, value);
                 }
-                var fallback = this.BrokerUriSetUri;
-                if (fallback != null)
+                var callback = this.BrokerUriSetUri;
+                if (callback != null)
                 {
-                    fallback(value);
+                    callback(value);
                 }
                 else
                 {
@@ -226,16 +226,16 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToConsumerTransformer();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<ConsumerTransformerDelegate> action = (FakesDelegates.Func<ConsumerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ConsumerTransformerDelegate>), this, typeof(IConnectionFactory), "ConsumerTransformer", true, typeof(ConsumerTransformerDelegate));
-                    inst.Enter(typeof(IConnectionFactory), action);
+                    FakesDelegates.Func<ConsumerTransformerDelegate> callDelegate = (FakesDelegates.Func<ConsumerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ConsumerTransformerDelegate>), this, typeof(IConnectionFactory), "ConsumerTransformer", true, typeof(ConsumerTransformerDelegate));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate);
                 }
-                var fallback = this.ConsumerTransformerGet;
-                if (fallback != null)
+                var callback = this.ConsumerTransformerGet;
+                if (callback != null)
                 {
-                    return fallback();
+                    return callback();
                 }
                 return this.InstanceBehavior.Result<StubINetTxConnectionFactory, ConsumerTransformerDelegate>(this, "Apache.NMS.IConnectionFactory.get_ConsumerTransformer");
             }
@@ -243,16 +243,16 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToConsumerTransformer();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<ConsumerTransformerDelegate> action = (FakesDelegates.Action<ConsumerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ConsumerTransformerDelegate>), this, typeof(IConnectionFactory), "ConsumerTransformer", false, typeof(ConsumerTransformerDelegate));
-                    inst.Enter(typeof(IConnectionFactory), action, value);
+                    FakesDelegates.Action<ConsumerTransformerDelegate> callDelegate = (FakesDelegates.Action<ConsumerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ConsumerTransformerDelegate>), this, typeof(IConnectionFactory), "ConsumerTransformer", false, typeof(ConsumerTransformerDelegate));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate, value);
                 }
-                var fallback = this.ConsumerTransformerSetConsumerTransformerDelegate;
-                if (fallback != null)
+                var callback = this.ConsumerTransformerSetConsumerTransformerDelegate;
+                if (callback != null)
                 {
-                    fallback(value);
+                    callback(value);
                 }
                 else
                 {
@@ -267,16 +267,16 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToProducerTransformer();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<ProducerTransformerDelegate> action = (FakesDelegates.Func<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(IConnectionFactory), "ProducerTransformer", true, typeof(ProducerTransformerDelegate));
-                    inst.Enter(typeof(IConnectionFactory), action);
+                    FakesDelegates.Func<ProducerTransformerDelegate> callDelegate = (FakesDelegates.Func<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ProducerTransformerDelegate>), this, typeof(IConnectionFactory), "ProducerTransformer", true, typeof(ProducerTransformerDelegate));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate);
                 }
-                var fallback = this.ProducerTransformerGet;
-                if (fallback != null)
+                var callback = this.ProducerTransformerGet;
+                if (callback != null)
                 {
-                    return fallback();
+                    return callback();
                 }
                 return this.InstanceBehavior.Result<StubINetTxConnectionFactory, ProducerTransformerDelegate>(this, "Apache.NMS.IConnectionFactory.get_ProducerTransformer");
             }
@@ -284,16 +284,16 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToProducerTransformer();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<ProducerTransformerDelegate> action = (FakesDelegates.Action<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(IConnectionFactory), "ProducerTransformer", false, typeof(ProducerTransformerDelegate));
-                    inst.Enter(typeof(IConnectionFactory), action, value);
+                    FakesDelegates.Action<ProducerTransformerDelegate> callDelegate = (FakesDelegates.Action<ProducerTransformerDelegate>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ProducerTransformerDelegate>), this, typeof(IConnectionFactory), "ProducerTransformer", false, typeof(ProducerTransformerDelegate));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate, value);
                 }
-                var fallback = this.ProducerTransformerSetProducerTransformerDelegate;
-                if (fallback != null)
+                var callback = this.ProducerTransformerSetProducerTransformerDelegate;
+                if (callback != null)
                 {
-                    fallback(value);
+                    callback(value);
                 }
                 else
                 {
@@ -308,16 +308,16 @@ namespace Apache.NMS.Fakes
             get
             {
                 this.AttachBackingFieldToRedeliveryPolicy();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<IRedeliveryPolicy> action = (FakesDelegates.Func<IRedeliveryPolicy>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IRedeliveryPolicy>), this, typeof(IConnectionFactory), "RedeliveryPolicy", true, typeof(IRedeliveryPolicy));
-                    inst.Enter(typeof(IConnectionFactory), action);
+                    FakesDelegates.Func<IRedeliveryPolicy> callDelegate = (FakesDelegates.Func<IRedeliveryPolicy>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IRedeliveryPolicy>), this, typeof(IConnectionFactory), "RedeliveryPolicy", true, typeof(IRedeliveryPolicy));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate);
                 }
-                var fallback = this.RedeliveryPolicyGet;
-                if (fallback != null)
+                var callback = this.RedeliveryPolicyGet;
+                if (callback != null)
                 {
-                    return fallback();
+                    return callback();
                 }
                 return this.InstanceBehavior.Result<StubINetTxConnectionFactory, IRedeliveryPolicy>(this, "Apache.NMS.IConnectionFactory.get_RedeliveryPolicy");
             }
@@ -325,16 +325,16 @@ namespace Apache.NMS.Fakes
             set
             {
                 this.AttachBackingFieldToRedeliveryPolicy();
-                var inst = this.InstanceObserver;
-                if (inst != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Action<IRedeliveryPolicy> action = (FakesDelegates.Action<IRedeliveryPolicy>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IRedeliveryPolicy>), this, typeof(IConnectionFactory), "RedeliveryPolicy", false, typeof(IRedeliveryPolicy));
-                    inst.Enter(typeof(IConnectionFactory), action, value);
+                    FakesDelegates.Action<IRedeliveryPolicy> callDelegate = (FakesDelegates.Action<IRedeliveryPolicy>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<IRedeliveryPolicy>), this, typeof(IConnectionFactory), "RedeliveryPolicy", false, typeof(IRedeliveryPolicy));
+                    observer.Enter(typeof(IConnectionFactory), callDelegate, value);
                 }
-                var fallback = this.RedeliveryPolicySetIRedeliveryPolicy;
-                if (fallback != null)
+                var callback = this.RedeliveryPolicySetIRedeliveryPolicy;
+                if (callback != null)
                 {
-                    fallback(value);
+                    callback(value);
                 }
                 else
                 {
