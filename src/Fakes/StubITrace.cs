@@ -38,22 +38,22 @@ namespace Apache.NMS.Fakes
 		public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> WarnString;
 		void global::Apache.NMS.ITrace.Debug(string message)
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
                 // The cast picks the explicit ITrace.Debug as the recorded method, since an
                 // explicit implementation is reachable only through the interface type.
-                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Debug;
+                FakesDelegates.Action<string> callDelegate = ((global::Apache.NMS.ITrace)this).Debug;
                 // The message is handed to the observer as received, so tests can assert on
                 // exactly what was logged.
-                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+                observer.Enter(typeof(global::Apache.NMS.ITrace), callDelegate, message);
             }
 			// Copying to a local means one read of the field: a delegate cleared concurrently is
 			// either called or skipped, never invoked as null.
-			var fdel = DebugString;
-			if (fdel != null)
+			var callback = DebugString;
+			if (callback != null)
 			{
-			    fdel(message);
+			    callback(message);
 			    // Returning here keeps the default behaviour from also running, so an empty
 			    // delegate silences the call whatever the behaviour would have done.
 			    return;
@@ -65,16 +65,16 @@ namespace Apache.NMS.Fakes
 		}
 		void global::Apache.NMS.ITrace.Error(string message)
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
-                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Error;
-                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+                FakesDelegates.Action<string> callDelegate = ((global::Apache.NMS.ITrace)this).Error;
+                observer.Enter(typeof(global::Apache.NMS.ITrace), callDelegate, message);
             }
-			var fdel = ErrorString;
-			if (fdel != null)
+			var callback = ErrorString;
+			if (callback != null)
 			{
-			    fdel(message);
+			    callback(message);
 			    return;
 			}
 			var stub_behavior = InstanceBehavior;
@@ -82,16 +82,16 @@ namespace Apache.NMS.Fakes
 		}
 		void global::Apache.NMS.ITrace.Fatal(string message)
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
-                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Fatal;
-                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+                FakesDelegates.Action<string> callDelegate = ((global::Apache.NMS.ITrace)this).Fatal;
+                observer.Enter(typeof(global::Apache.NMS.ITrace), callDelegate, message);
             }
-			var fdel = FatalString;
-			if (fdel != null)
+			var callback = FatalString;
+			if (callback != null)
 			{
-			    fdel(message);
+			    callback(message);
 			    return;
 			}
 			var stub_behavior = InstanceBehavior;
@@ -99,16 +99,16 @@ namespace Apache.NMS.Fakes
 		}
 		void global::Apache.NMS.ITrace.Info(string message)
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
-                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Info;
-                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+                FakesDelegates.Action<string> callDelegate = ((global::Apache.NMS.ITrace)this).Info;
+                observer.Enter(typeof(global::Apache.NMS.ITrace), callDelegate, message);
             }
-			var fdel = InfoString;
-			if (fdel != null)
+			var callback = InfoString;
+			if (callback != null)
 			{
-			    fdel(message);
+			    callback(message);
 			    return;
 			}
 			var stub_behavior = InstanceBehavior;
@@ -116,16 +116,16 @@ namespace Apache.NMS.Fakes
 		}
 		void global::Apache.NMS.ITrace.Warn(string message)
 		{
-            var stub = ((IStubObservable)this).InstanceObserver;
-			if (stub != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null)
             {
-                FakesDelegates.Action<string> val = ((global::Apache.NMS.ITrace)this).Warn;
-                stub.Enter(typeof(global::Apache.NMS.ITrace), val, message);
+                FakesDelegates.Action<string> callDelegate = ((global::Apache.NMS.ITrace)this).Warn;
+                observer.Enter(typeof(global::Apache.NMS.ITrace), callDelegate, message);
             }
-			var fdel = WarnString;
-			if (fdel != null)
+			var callback = WarnString;
+			if (callback != null)
 			{
-			    fdel(message);
+			    callback(message);
 			    return;
 			}
 			var stub_behavior = InstanceBehavior;
@@ -135,18 +135,18 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The getter is bound as a delegate so that property reads reach the observer
                     // in the same form as method calls.
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsDebugEnabled", true, typeof(bool));
-                    stub.Enter(typeof(ITrace), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsDebugEnabled", true, typeof(bool));
+                    observer.Enter(typeof(ITrace), callDelegate);
                 }
-				var fdel = IsDebugEnabledGet;
-				if (fdel != null)
+				var callback = IsDebugEnabledGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				// The fallback is keyed by the interface-qualified accessor name; rename it
@@ -159,16 +159,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsErrorEnabled", true, typeof(bool));
-                    stub.Enter(typeof(ITrace), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsErrorEnabled", true, typeof(bool));
+                    observer.Enter(typeof(ITrace), callDelegate);
                 }
-				var fdel = IsErrorEnabledGet;
-				if (fdel != null)
+				var callback = IsErrorEnabledGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsErrorEnabled");
@@ -179,16 +179,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsFatalEnabled", true, typeof(bool));
-                    stub.Enter(typeof(ITrace), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsFatalEnabled", true, typeof(bool));
+                    observer.Enter(typeof(ITrace), callDelegate);
                 }
-				var fdel = IsFatalEnabledGet;
-				if (fdel != null)
+				var callback = IsFatalEnabledGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsFatalEnabled");
@@ -199,16 +199,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsInfoEnabled", true, typeof(bool));
-                    stub.Enter(typeof(ITrace), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsInfoEnabled", true, typeof(bool));
+                    observer.Enter(typeof(ITrace), callDelegate);
                 }
-				var fdel = IsInfoEnabledGet;
-				if (fdel != null)
+				var callback = IsInfoEnabledGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsInfoEnabled");
@@ -219,16 +219,16 @@ namespace Apache.NMS.Fakes
 		{
 			get
 			{
-				var stub = ((IStubObservable)this).InstanceObserver;
-                if (stub != null)
+				var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    FakesDelegates.Func<bool> val = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsWarnEnabled", true, typeof(bool));
-                    stub.Enter(typeof(ITrace), val);
+                    FakesDelegates.Func<bool> callDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ITrace), "IsWarnEnabled", true, typeof(bool));
+                    observer.Enter(typeof(ITrace), callDelegate);
                 }
-				var fdel = IsWarnEnabledGet;
-				if (fdel != null)
+				var callback = IsWarnEnabledGet;
+				if (callback != null)
 				{
-					return fdel();
+					return callback();
 				}
 				var stub_behavior = InstanceBehavior;
 				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsWarnEnabled");
