@@ -76,9 +76,8 @@ namespace Apache.NMS.Fakes
                 }
                 // With no delegate set, the configured behaviour decides the result. The member
                 // name string identifies which member is being defaulted, so it must keep matching
-                // the interface member. DestinationType is a value type, so the cast throws if the
-                // behaviour yields null.
-                return ((global::Apache.NMS.DestinationType)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, global::Apache.NMS.DestinationType>(this, "Apache.NMS.IDestination.get_DestinationType")));
+                // the interface member.
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, global::Apache.NMS.DestinationType>(this, "Apache.NMS.IDestination.get_DestinationType");
             }
         }
         /// <summary>
@@ -103,9 +102,8 @@ namespace Apache.NMS.Fakes
                     return hook();
                 }
                 // DestinationType and IsQueue are independent stubs, so a test wanting a
-                // consistent queue must set both. As bool is a value type, a null from the
-                // behaviour fails in the cast.
-                return ((bool)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsQueue")));
+                // consistent queue must set both.
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
             }
         }
         /// <summary>
@@ -129,7 +127,7 @@ namespace Apache.NMS.Fakes
                     return hook();
                 }
                 // The fallback is reached only when IsTemporaryGet is null.
-                return ((bool)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsTemporary")));
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
             }
         }
         /// <summary>
@@ -153,7 +151,7 @@ namespace Apache.NMS.Fakes
                 }
                 // Nothing ties this value to IsQueue. A test can make both true or both false
                 // unless it sets the delegates consistently.
-                return ((bool)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsTopic")));
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
             }
         }
         /// <summary>
@@ -176,9 +174,8 @@ namespace Apache.NMS.Fakes
                 {
                     return hook();
                 }
-                // A reference type, so a null from the behaviour passes through the cast as a null
-                // queue name.
-                return ((string)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, string>(this, "Apache.NMS.IQueue.get_QueueName")));
+                // A null from the behaviour is returned as a null queue name.
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueue, string>(this, "Apache.NMS.IQueue.get_QueueName");
             }
         }
         /// <summary>
