@@ -71,10 +71,10 @@ namespace Apache.NMS.Util.Fakes
                 // against PrimitiveMapInterceptor, which declares it.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMapInterceptor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.FailIfReadOnly));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior = this.FailIfReadOnly01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.FailIfReadOnly01;
+            if (callback != null)
             {
-                behavior();
+                callback();
                 return;
             }
             if (this.___callBase)
@@ -93,10 +93,10 @@ namespace Apache.NMS.Util.Fakes
             {
                 observer.Enter(typeof(global::Apache.NMS.Util.MessagePropertyIntercepter), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>(this.GetObjectProperty), name);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> behavior = this.GetObjectPropertyString;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> callback = this.GetObjectPropertyString;
+            if (callback != null)
             {
-                return behavior(name);
+                return callback(name);
             }
             if (this.___callBase)
             {
@@ -149,10 +149,10 @@ namespace Apache.NMS.Util.Fakes
             {
                 observer.Enter(typeof(global::Apache.NMS.Util.MessagePropertyIntercepter), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>(this.SetObjectProperty), name, value);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> behavior = this.SetObjectPropertyStringObject;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> callback = this.SetObjectPropertyStringObject;
+            if (callback != null)
             {
-                behavior(name, value);
+                callback(name, value);
                 return;
             }
             // With CallBase true the base SetObjectProperty runs, and its call to FailIfReadOnly

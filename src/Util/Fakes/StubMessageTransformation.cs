@@ -87,12 +87,12 @@ namespace Apache.NMS.Util.Fakes
             }
             // The field is read once into a local. Setting it to null from elsewhere between the
             // check and the call cannot then cause a NullReferenceException.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IMessage, global::Apache.NMS.IMessage> behavior = this.CopyPropertiesIMessageIMessage;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IMessage, global::Apache.NMS.IMessage> callback = this.CopyPropertiesIMessageIMessage;
+            if (callback != null)
             {
                 // A delegate, when set, wins over CallBase. The base CopyProperties is then never
                 // run, even with CallBase true.
-                behavior(fromMessage, toMessage);
+                callback(fromMessage, toMessage);
                 return;
             }
             // Reached only when no delegate is set. With CallBase false as well,
@@ -115,12 +115,12 @@ namespace Apache.NMS.Util.Fakes
             {
                 observer.Enter(typeof(global::Apache.NMS.Util.MessageTransformation), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage>(this.DoCreateBytesMessage));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage> behavior = this.DoCreateBytesMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage> callback = this.DoCreateBytesMessage01;
+            if (callback != null)
             {
                 // The delegate's return value, including null, goes straight to the caller without
                 // checks.
-                return behavior();
+                return callback();
             }
             // With no DoCreateBytesMessage01 set, the returned message comes from InstanceBehavior
             // alone. The name string identifies the member to that behavior.
@@ -137,10 +137,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // A null DoCreateMapMessage01 means the result comes from InstanceBehavior, whatever
             // CallBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMapMessage> behavior = this.DoCreateMapMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMapMessage> callback = this.DoCreateMapMessage01;
+            if (callback != null)
             {
-                return behavior();
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessageTransformation, global::Apache.NMS.IMapMessage>(this, "DoCreateMapMessage");
         }
@@ -155,10 +155,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // A null DoCreateMessage01 means the result comes from InstanceBehavior, whatever
             // CallBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage> behavior = this.DoCreateMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage> callback = this.DoCreateMessage01;
+            if (callback != null)
             {
-                return behavior();
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessageTransformation, global::Apache.NMS.IMessage>(this, "DoCreateMessage");
         }
@@ -173,10 +173,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // A null DoCreateObjectMessage01 means the result comes from InstanceBehavior,
             // whatever CallBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IObjectMessage> behavior = this.DoCreateObjectMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IObjectMessage> callback = this.DoCreateObjectMessage01;
+            if (callback != null)
             {
-                return behavior();
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessageTransformation, global::Apache.NMS.IObjectMessage>(this, "DoCreateObjectMessage");
         }
@@ -191,10 +191,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // A null DoCreateStreamMessage01 means the result comes from InstanceBehavior,
             // whatever CallBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IStreamMessage> behavior = this.DoCreateStreamMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IStreamMessage> callback = this.DoCreateStreamMessage01;
+            if (callback != null)
             {
-                return behavior();
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessageTransformation, global::Apache.NMS.IStreamMessage>(this, "DoCreateStreamMessage");
         }
@@ -209,10 +209,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // A null DoCreateTextMessage01 means the result comes from InstanceBehavior, whatever
             // CallBase holds.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITextMessage> behavior = this.DoCreateTextMessage01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITextMessage> callback = this.DoCreateTextMessage01;
+            if (callback != null)
             {
-                return behavior();
+                return callback();
             }
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Util.Fakes.StubMessageTransformation, global::Apache.NMS.ITextMessage>(this, "DoCreateTextMessage");
         }
@@ -227,10 +227,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // This override has no CallBase branch, so the base DoPostProcessMessage is never run
             // from here. Only the delegate or InstanceBehavior.VoidResult handles the message.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IMessage> behavior = this.DoPostProcessMessageIMessage;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IMessage> callback = this.DoPostProcessMessageIMessage;
+            if (callback != null)
             {
-                behavior(message);
+                callback(message);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Util.Fakes.StubMessageTransformation>(this, "DoPostProcessMessage");
@@ -246,10 +246,10 @@ namespace Apache.NMS.Util.Fakes
             }
             // This override has no CallBase branch. The destination comes back from the delegate
             // or from InstanceBehavior, never from the base class.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IDestination> behavior = this.DoTransformDestinationIDestination;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IDestination> callback = this.DoTransformDestinationIDestination;
+            if (callback != null)
             {
-                return behavior(destination);
+                return callback(destination);
             }
             // InstanceBehavior is not given the destination argument, so a behavior-supplied
             // result cannot depend on it.

@@ -72,12 +72,12 @@ namespace Apache.NMS.Util.Fakes
             }
             // Read once into a local, so a concurrent reset of the field to null cannot fail
             // between the check and the call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> behavior = this.CheckValidTypeObject;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = this.CheckValidTypeObject;
+            if (callback != null)
             {
                 // A set delegate replaces the base type check entirely. The base CheckValidType
                 // does not also run.
-                behavior(value);
+                callback(value);
                 return;
             }
             // Without a delegate and with CallBase false, VoidResult decides, so the value is not
@@ -100,12 +100,12 @@ namespace Apache.NMS.Util.Fakes
                 // on either.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMap), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Type>(this.CheckValueType), value, type);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Type> behavior = this.CheckValueTypeObjectType;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Type> callback = this.CheckValueTypeObjectType;
+            if (callback != null)
             {
                 // A delegate here replaces the base CheckValueType entirely. With CallBase true
                 // the base runs only if this is null.
-                behavior(value, type);
+                callback(value, type);
                 return;
             }
             if (this.___callBase)
@@ -126,12 +126,12 @@ namespace Apache.NMS.Util.Fakes
                 // the caller used.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMap), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>(this.GetValue), key);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> behavior = this.GetValueString;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> callback = this.GetValueString;
+            if (callback != null)
             {
                 // The delegate's result is returned unchecked. A null return is passed through as
                 // the stored value.
-                return behavior(key);
+                return callback(key);
             }
             // Precedence is delegate, then base, then InstanceBehavior.Result. The last does not
             // receive the key.
@@ -188,12 +188,12 @@ namespace Apache.NMS.Util.Fakes
                 // even if the delegate or base then throws.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMap), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>(this.SetValue), key, value);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> behavior = this.SetValueStringObject;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> callback = this.SetValueStringObject;
+            if (callback != null)
             {
                 // With a delegate set, nothing reaches the base SetValue, so the map's own
                 // contents stay unchanged unless the delegate changes them.
-                behavior(key, value);
+                callback(key, value);
                 return;
             }
             // Only with CallBase true and no delegate is the value written through the base
@@ -216,11 +216,11 @@ namespace Apache.NMS.Util.Fakes
                 // also reported to the observer.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMap), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behavior = this.ToString01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.ToString01;
+            if (callback != null)
             {
                 // A set ToString01 overrides the text even when CallBase is true.
-                return behavior();
+                return callback();
             }
             if (this.___callBase)
             {

@@ -82,12 +82,12 @@ namespace Apache.NMS.Util.Fakes
                 // still observed.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMapInterceptor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.FailIfReadOnly));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior = this.FailIfReadOnly01;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.FailIfReadOnly01;
+            if (callback != null)
             {
                 // A set delegate replaces the base read-only check, so a read-only map can be
                 // written through this stub.
-                behavior();
+                callback();
                 return;
             }
             // Only with CallBase true does the base check run. Otherwise
@@ -109,12 +109,12 @@ namespace Apache.NMS.Util.Fakes
                 // The observer gets the property name exactly as passed, including null.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMapInterceptor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object>(this.GetObjectProperty), name);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> behavior = this.GetObjectPropertyString;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, object> callback = this.GetObjectPropertyString;
+            if (callback != null)
             {
                 // The delegate's return value goes straight to the caller, so a test can supply
                 // any object for any name.
-                return behavior(name);
+                return callback(name);
             }
             if (this.___callBase)
             {
@@ -170,12 +170,12 @@ namespace Apache.NMS.Util.Fakes
                 // is recorded.
                 observer.Enter(typeof(global::Apache.NMS.Util.PrimitiveMapInterceptor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object>(this.SetObjectProperty), name, value);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> behavior = this.SetObjectPropertyStringObject;
-            if (behavior != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> callback = this.SetObjectPropertyStringObject;
+            if (callback != null)
             {
                 // A set delegate replaces the base write, so the base read-only check is not
                 // reached through this path.
-                behavior(name, value);
+                callback(name, value);
                 return;
             }
             // With CallBase true the base SetObjectProperty runs. Its own checks apply there,
