@@ -89,15 +89,15 @@ namespace Apache.NMS.Policies.Fakes
             // overloaded operator.
             if ((object)instanceObserver != null)
             {
-                var caller = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.RedeliveryDelay);
-                instanceObserver.Enter(typeof(global::Apache.NMS.Policies.RedeliveryPolicy), caller, redeliveredCounter);
+                var callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(this.RedeliveryDelay);
+                instanceObserver.Enter(typeof(global::Apache.NMS.Policies.RedeliveryPolicy), callDelegate, redeliveredCounter);
             }
             // The field is read once, so setting it to null on another thread between the check
             // and the call cannot cause a null dereference.
-            var func = RedeliveryDelayInt32;
-            if ((object)func != null)
+            var callback = RedeliveryDelayInt32;
+            if ((object)callback != null)
             {
-                return func(redeliveredCounter);
+                return callback(redeliveredCounter);
             }
             if (___callBase)
             {
