@@ -141,8 +141,8 @@ namespace Apache.NMS.Util.Fakes
                 {
                     // Passing true binds the BaseStream getter on this instance. The delegate
                     // handed to the observer names the accessor, not a stream value.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream> i0 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream>), this, typeof(global::System.IO.BinaryReader), "BaseStream", true, typeof(global::System.IO.Stream))));
-                    observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IO.Stream>), this, typeof(global::System.IO.BinaryReader), "BaseStream", true, typeof(global::System.IO.Stream))));
+                    observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
                 }
                 // The field is copied to a local before the null test. A test that clears
                 // BaseStreamGet between the test and the call therefore cannot cause a
@@ -184,8 +184,8 @@ namespace Apache.NMS.Util.Fakes
             {
                 // Enter receives a delegate bound to this override, not to base.Close. Invoking it
                 // re-enters the stub and runs this whole dispatch again.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Close);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Close);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d1 = this.Close01;
             if ((d1 != null))
@@ -211,10 +211,10 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.Dispose);
                 // The disposing flag goes to the observer as the call's argument, so an observer
                 // can tell a true call from a false one.
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)), disposing);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate, disposing);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> d1 = this.DisposeBoolean;
             if ((d1 != null))
@@ -241,10 +241,10 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.FillBuffer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.FillBuffer);
                 // numBytes goes to the observer as given, so a test can see how many bytes were
                 // asked of the buffer.
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)), numBytes);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate, numBytes);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> d1 = this.FillBufferInt32;
             if ((d1 != null))
@@ -269,8 +269,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.PeekChar);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.PeekChar);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d1 = this.PeekChar01;
             if ((d1 != null))
@@ -294,8 +294,8 @@ namespace Apache.NMS.Util.Fakes
             {
                 // This overload shares the name Read with the array overloads. The Func<int>
                 // delegate type fixes which overload is bound.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Read);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.Read);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d1 = this.Read01;
             if ((d1 != null))
@@ -315,10 +315,10 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, int>(this.Read);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, int>(this.Read);
                 // The observer gets the caller's buffer array before any read fills it. Later
                 // contents seen through that reference reflect whatever path answered the call.
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)), buffer, index, count);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate, buffer, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, int> d1 = this.ReadByteArrayInt32Int32;
             if ((d1 != null))
@@ -342,14 +342,14 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, int>(this.Read);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, int>(this.Read);
                 // This overload reports EndianBinaryReader as the declaring type to the observer.
                 // So do ReadChar, ReadChars, ReadDouble, the signed and unsigned integer reads,
                 // ReadSingle and ReadString. Read(), Read(byte[]), ReadBoolean, ReadByte,
                 // ReadBytes, ReadDecimal, ReadSByte, PeekChar, Close, Dispose and FillBuffer
                 // report BinaryReader. Observers that filter by type see the two groups
                 // separately.
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)), buffer, index, count);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate, buffer, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char[], int, int, int> d1 = this.ReadCharArrayInt32Int32;
             if ((d1 != null))
@@ -371,8 +371,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ReadBoolean);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(this.ReadBoolean);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d1 = this.ReadBoolean01;
             if ((d1 != null))
@@ -392,8 +392,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>(this.ReadByte);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte>(this.ReadByte);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> d1 = this.ReadByte01;
             if ((d1 != null))
@@ -413,8 +413,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[]> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[]>(this.ReadBytes);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)), count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[]> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[]>(this.ReadBytes);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte[]> d1 = this.ReadBytesInt32;
             if ((d1 != null))
@@ -438,8 +438,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char>(this.ReadChar);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char>(this.ReadChar);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char> d1 = this.ReadChar01;
             if ((d1 != null))
@@ -459,8 +459,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, char[]> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, char[]>(this.ReadChars);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)), count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, char[]> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, char[]>(this.ReadChars);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, char[]> d1 = this.ReadCharsInt32;
             if ((d1 != null))
@@ -482,8 +482,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal>(this.ReadDecimal);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal>(this.ReadDecimal);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<decimal> d1 = this.ReadDecimal01;
             if ((d1 != null))
@@ -503,8 +503,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>(this.ReadDouble);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>(this.ReadDouble);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> d1 = this.ReadDouble01;
             if ((d1 != null))
@@ -524,8 +524,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>(this.ReadInt16);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short>(this.ReadInt16);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> d1 = this.ReadInt1601;
             if ((d1 != null))
@@ -545,8 +545,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.ReadInt32);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(this.ReadInt32);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d1 = this.ReadInt3201;
             if ((d1 != null))
@@ -568,8 +568,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long>(this.ReadInt64);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long>(this.ReadInt64);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> d1 = this.ReadInt6401;
             if ((d1 != null))
@@ -589,8 +589,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte>(this.ReadSByte);
-                observer1.Enter(typeof(global::System.IO.BinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte>(this.ReadSByte);
+                observer1.Enter(typeof(global::System.IO.BinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte> d1 = this.ReadSByte01;
             if ((d1 != null))
@@ -610,8 +610,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>(this.ReadSingle);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>(this.ReadSingle);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> d1 = this.ReadSingle01;
             if ((d1 != null))
@@ -631,8 +631,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ReadString);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ReadString);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> d1 = this.ReadString01;
             if ((d1 != null))
@@ -654,8 +654,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort>(this.ReadUInt16);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort>(this.ReadUInt16);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> d1 = this.ReadUInt1601;
             if ((d1 != null))
@@ -675,8 +675,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint>(this.ReadUInt32);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint>(this.ReadUInt32);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> d1 = this.ReadUInt3201;
             if ((d1 != null))
@@ -698,8 +698,8 @@ namespace Apache.NMS.Util.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer1 != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong> i0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong>(this.ReadUInt64);
-                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), ((global::System.Delegate)(i0)));
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong>(this.ReadUInt64);
+                observer1.Enter(typeof(global::Apache.NMS.Util.EndianBinaryReader), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong> d1 = this.ReadUInt6401;
             if ((d1 != null))
