@@ -454,10 +454,10 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                // The cast only selects BinaryWriter's Write(char) overload. Write is virtual, so
+                // The delegate type alone selects the Write(char) overload. Write is virtual, so
                 // the delegate still dispatches to this override, and an observer that invokes it
                 // runs this whole sequence again, including its own notification.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char>(this.Write);
                 // This overload is reported against EndianBinaryWriter. Write(bool), Write(byte),
                 // Write(decimal), Write(sbyte) and both byte-array overloads are reported against
                 // BinaryWriter, so an observer that filters by declaring type sees the two groups
@@ -507,7 +507,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> hk_value;
@@ -530,7 +530,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<short> hk_value;
@@ -553,7 +553,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<long> hk_value;
@@ -580,9 +580,9 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                // As in Write(char), the cast picks the overload, the virtual call still returns
+                // As in Write(char), the delegate type picks the overload, the virtual call still returns
                 // to this override, and the call is reported against EndianBinaryWriter.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, text);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hk_value;
@@ -605,7 +605,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[]> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[]>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[]> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[]>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, chars);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[]> hk_value;
@@ -628,7 +628,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hk_value;
@@ -674,7 +674,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> hk_value;
@@ -697,7 +697,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ushort> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ushort>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ushort> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ushort>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ushort> hk_value;
@@ -720,7 +720,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<uint> hk_value;
@@ -743,7 +743,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, value);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ulong> hk_value;
@@ -798,7 +798,7 @@ namespace Apache.NMS.Util.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int>(((BinaryWriter)this).Write);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int>(this.Write);
                 observer.Enter(typeof(EndianBinaryWriter), callDelegate, chars, index, count);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<char[], int, int> hk_value;
