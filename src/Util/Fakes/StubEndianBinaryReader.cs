@@ -685,7 +685,7 @@ namespace Apache.NMS.Util.Fakes
             }
             if (___callBase)
             {
-                // Only reached when CallBase is set and no ReadUInt32 delegate is present. The
+                // Only reached when CallBase is set and no ReadUInt3201 delegate is present. The
                 // real reader then consumes bytes from the stream given to the constructor.
                 return base.ReadUInt32();
             }
