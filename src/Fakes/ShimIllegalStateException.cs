@@ -87,7 +87,7 @@ namespace Apache.NMS.Fakes
             {
                 // The delegate runs in place of the parameterless constructor and gets the new
                 // instance as its only argument. It takes effect only inside an active
-                // ShimsContext.
+                // ShimContext.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.IllegalStateException), null, ".ctor", typeof(void));
             }
         }

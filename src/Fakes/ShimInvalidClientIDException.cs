@@ -86,7 +86,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The delegate replaces the parameterless constructor body and receives the object
-                // being built. It applies only while a ShimsContext is active.
+                // being built. It applies only while a ShimContext is active.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.InvalidClientIDException), null, ".ctor", typeof(void));
             }
         }

@@ -86,7 +86,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The delegate stands in for the parameterless constructor and receives the
-                // instance being created. It has effect only within an active ShimsContext.
+                // instance being created. It has effect only within an active ShimContext.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.InvalidDestinationException), null, ".ctor", typeof(void));
             }
         }

@@ -86,7 +86,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The delegate runs in place of the parameterless constructor and receives the
-                // object under construction. It works only inside an active ShimsContext.
+                // object under construction. It works only inside an active ShimContext.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.InvalidSelectorException), null, ".ctor", typeof(void));
             }
         }

@@ -86,7 +86,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The delegate replaces the parameterless constructor and gets the new instance as
-                // its only argument. It has effect only inside an active ShimsContext.
+                // its only argument. It has effect only inside an active ShimContext.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.MessageEOFException), null, ".ctor", typeof(void));
             }
         }

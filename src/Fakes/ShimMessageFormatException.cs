@@ -85,7 +85,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The delegate runs in place of the parameterless constructor and receives the
-                // object being built. It applies only while a ShimsContext is active.
+                // object being built. It applies only while a ShimContext is active.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.MessageFormatException), null, ".ctor", typeof(void));
             }
         }

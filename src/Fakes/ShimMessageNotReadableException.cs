@@ -56,7 +56,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The behaviour is attached to the type rather than to one shim instance, so it
-                // applies to every caller. It only takes effect inside a ShimsContext.
+                // applies to every caller. It only takes effect inside a ShimContext.
                 ShimBehaviors.AttachToType(typeof(global::Apache.NMS.MessageNotReadableException), value);
             }
         }

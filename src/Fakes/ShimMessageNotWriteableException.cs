@@ -56,7 +56,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // Applies to the whole type and every caller, not just this shim instance. It has
-                // effect only while a ShimsContext is open.
+                // effect only while a ShimContext is open.
                 ShimBehaviors.AttachToType(typeof(global::Apache.NMS.MessageNotWriteableException), value);
             }
         }

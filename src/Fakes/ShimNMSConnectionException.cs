@@ -55,7 +55,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // The behaviour is stored against the type and affects all callers, not one
-                // instance. It takes effect only inside a ShimsContext.
+                // instance. It takes effect only inside a ShimContext.
                 ShimBehaviors.AttachToType(typeof(global::Apache.NMS.NMSConnectionException), value);
             }
         }

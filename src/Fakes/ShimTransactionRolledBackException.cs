@@ -52,7 +52,7 @@ namespace Apache.NMS.Fakes
             {
                 // Attaches the behaviour to TransactionRolledBackException as a type, so it covers
                 // every static member and constructor not given its own delegate. Like all shims,
-                // it applies only inside an active ShimsContext.
+                // it applies only inside an active ShimContext.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(TransactionRolledBackException), value);
             }
         }

@@ -85,7 +85,7 @@ namespace Apache.NMS.Util.Fakes
             set
             {
                 // Static method, so there is no instance argument and the detour affects every
-                // caller while the ShimsContext is active. ToDateTime and ToDateTimeUtc share the
+                // caller while the ShimContext is active. ToDateTime and ToDateTimeUtc share the
                 // Int64 signature, so only the name string tells them apart.
                 ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), "ToDateTime", typeof(global::System.DateTime), new System.Type[] {
                         typeof(global::System.Int64)});
