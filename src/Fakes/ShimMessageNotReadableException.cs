@@ -71,7 +71,7 @@ namespace Apache.NMS.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            // Routes the ISerializable members of target through this shim. The type arguments are
+            // Routes the ISerializable members of the shimmed instance to target. The type arguments are
             // the real type, the shim type and the interface, in that order.
             ShimRuntime.Bind<global::Apache.NMS.MessageNotReadableException, ShimMessageNotReadableException, global::System.Runtime.Serialization.ISerializable>(this, target);
             // Returns this so Bind can be chained after the constructor.

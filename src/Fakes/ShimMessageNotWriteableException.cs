@@ -71,7 +71,7 @@ namespace Apache.NMS.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            // Redirects the ISerializable members of target to this shim. The generic order is
+            // Redirects the ISerializable members of the shimmed instance to target. The generic order is
             // real type, shim type, interface.
             ShimRuntime.Bind<global::Apache.NMS.MessageNotWriteableException, ShimMessageNotWriteableException, global::System.Runtime.Serialization.ISerializable>(this, target);
             // Returns this so binding can be chained.

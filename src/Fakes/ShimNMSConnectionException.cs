@@ -70,7 +70,7 @@ namespace Apache.NMS.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            // Sends the ISerializable members of target through this shim. The generic arguments
+            // Sends the ISerializable members of the shimmed instance to target. The generic arguments
             // are the real type, the shim type and the interface, in that order.
             ShimRuntime.Bind<global::Apache.NMS.NMSConnectionException, ShimNMSConnectionException, global::System.Runtime.Serialization.ISerializable>(this, target);
             // Returns this to allow chaining.
