@@ -45,7 +45,7 @@ namespace Apache.NMS.Policies.Fakes
                     // The trailing Type list gives the return type first and then the parameter
                     // types. A getter has no parameters, so the list is just int. Name and types
                     // must match the RedeliveryPolicy member being replaced.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_BackOffMultiplier", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_BackOffMultiplier", typeof(int));
                 }
             }
 
@@ -56,7 +56,7 @@ namespace Apache.NMS.Policies.Fakes
                 {
                     // For a setter the list starts with typeof(void) as the return type, followed
                     // by the one int argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_BackOffMultiplier", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_BackOffMultiplier", typeof(void), typeof(int));
                 }
             }
 
@@ -69,7 +69,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "Clone", typeof(object));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "Clone", typeof(object));
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CollisionAvoidancePercent", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_CollisionAvoidancePercent", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_CollisionAvoidancePercent", typeof(int));
                 }
             }
 
@@ -87,7 +87,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CollisionAvoidancePercent", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_CollisionAvoidancePercent", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_CollisionAvoidancePercent", typeof(void), typeof(int));
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InitialRedeliveryDelay", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_InitialRedeliveryDelay", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_InitialRedeliveryDelay", typeof(int));
                 }
             }
 
@@ -105,7 +105,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InitialRedeliveryDelay", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_InitialRedeliveryDelay", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_InitialRedeliveryDelay", typeof(void), typeof(int));
                 }
             }
 
@@ -114,7 +114,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaximumRedeliveries", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_MaximumRedeliveries", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_MaximumRedeliveries", typeof(int));
                 }
             }
 
@@ -123,7 +123,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaximumRedeliveries", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_MaximumRedeliveries", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_MaximumRedeliveries", typeof(void), typeof(int));
                 }
             }
 
@@ -139,7 +139,7 @@ namespace Apache.NMS.Policies.Fakes
                 {
                     // The first int is the return type and the second is the counter parameter.
                     // Both must stay in this order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "RedeliveryDelay", typeof(int), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "RedeliveryDelay", typeof(int), typeof(int));
                 }
             }
 
@@ -150,7 +150,7 @@ namespace Apache.NMS.Policies.Fakes
                 {
                     // This bool getter is replaced for all instances. A delegate here ignores
                     // whatever value the property setter stored.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_UseCollisionAvoidance", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_UseCollisionAvoidance", typeof(bool));
                 }
             }
 
@@ -159,7 +159,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseCollisionAvoidance", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_UseCollisionAvoidance", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_UseCollisionAvoidance", typeof(void), typeof(bool));
                 }
             }
 
@@ -168,7 +168,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UseExponentialBackOff", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "get_UseExponentialBackOff", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "get_UseExponentialBackOff", typeof(bool));
                 }
             }
 
@@ -177,7 +177,7 @@ namespace Apache.NMS.Policies.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseExponentialBackOff", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), "set_UseExponentialBackOff", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, "set_UseExponentialBackOff", typeof(void), typeof(bool));
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace Apache.NMS.Policies.Fakes
             {
                 // Uncurrify turns the parameterless Func<int> into the receiver-first
                 // Func<RedeliveryPolicy, int> shape that is registered for instance members.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_BackOffMultiplier", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_BackOffMultiplier", typeof(int));
             }
         }
 
@@ -202,7 +202,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_BackOffMultiplier", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_BackOffMultiplier", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_BackOffMultiplier", typeof(void), typeof(int));
             }
         }
 
@@ -269,7 +269,7 @@ namespace Apache.NMS.Policies.Fakes
             {
                 // Only this instance's Clone is replaced. The real method still runs for every
                 // other object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, object>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "Clone", typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, object>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "Clone", typeof(object));
             }
         }
 
@@ -278,7 +278,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CollisionAvoidancePercent", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_CollisionAvoidancePercent", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_CollisionAvoidancePercent", typeof(int));
             }
         }
 
@@ -287,7 +287,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CollisionAvoidancePercent", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_CollisionAvoidancePercent", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_CollisionAvoidancePercent", typeof(void), typeof(int));
             }
         }
 
@@ -303,7 +303,7 @@ namespace Apache.NMS.Policies.Fakes
             set
             {
                 // typeof(void) alone identifies the parameterless constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(null), ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), null, ".ctor", typeof(void));
             }
         }
 
@@ -312,7 +312,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_InitialRedeliveryDelay", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_InitialRedeliveryDelay", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_InitialRedeliveryDelay", typeof(int));
             }
         }
 
@@ -321,7 +321,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_InitialRedeliveryDelay", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_InitialRedeliveryDelay", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_InitialRedeliveryDelay", typeof(void), typeof(int));
             }
         }
 
@@ -330,7 +330,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MaximumRedeliveries", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_MaximumRedeliveries", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_MaximumRedeliveries", typeof(int));
             }
         }
 
@@ -339,7 +339,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MaximumRedeliveries", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_MaximumRedeliveries", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_MaximumRedeliveries", typeof(void), typeof(int));
             }
         }
 
@@ -352,7 +352,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NextBool", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), "get_NextBool", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), "get_NextBool", typeof(bool));
             }
         }
 
@@ -365,7 +365,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RandomNumberGenerator", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), "get_RandomNumberGenerator", typeof(global::System.Random));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), "get_RandomNumberGenerator", typeof(global::System.Random));
             }
         }
 
@@ -378,7 +378,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RedeliveryDelay", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int, int>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "RedeliveryDelay", typeof(int), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, int, int>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "RedeliveryDelay", typeof(int), typeof(int));
             }
         }
 
@@ -391,7 +391,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".cctor", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((System.Delegate)(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), ".cctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Policies.RedeliveryPolicy), ".cctor", typeof(void));
             }
         }
 
@@ -401,7 +401,7 @@ namespace Apache.NMS.Policies.Fakes
             set
             {
                 // Instance-bound again: this getter changes for the wrapped object alone.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_UseCollisionAvoidance", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_UseCollisionAvoidance", typeof(bool));
             }
         }
 
@@ -410,7 +410,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseCollisionAvoidance", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_UseCollisionAvoidance", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_UseCollisionAvoidance", typeof(void), typeof(bool));
             }
         }
 
@@ -419,7 +419,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_UseExponentialBackOff", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "get_UseExponentialBackOff", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "get_UseExponentialBackOff", typeof(bool));
             }
         }
 
@@ -428,7 +428,7 @@ namespace Apache.NMS.Policies.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseExponentialBackOff", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value)), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), (object)(base.Instance), "set_UseExponentialBackOff", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Policies.RedeliveryPolicy, bool>(value), typeof(global::Apache.NMS.Policies.RedeliveryPolicy), base.Instance, "set_UseExponentialBackOff", typeof(void), typeof(bool));
             }
         }
     }
