@@ -69,7 +69,7 @@ namespace Apache.NMS.Util.Fakes
                 // The null instance makes this apply to every construction of the type. The
                 // delegate receives the new latch and the Int32 count, and it runs in place of the
                 // real constructor body.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, ".ctor", typeof(void), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, ".ctor", typeof(void), new System.Type[] {
                         typeof(global::System.Int32)});
             }
         }
@@ -83,7 +83,7 @@ namespace Apache.NMS.Util.Fakes
                 // Uncurrify turns the parameterless delegate into one that takes the latch.
                 // Passing base.Instance limits the detour to the wrapped instance, so other
                 // latches keep their current behaviour.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.Threading.WaitHandle>(value))), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "get_AsyncWaitHandle", typeof(global::System.Threading.WaitHandle), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.Threading.WaitHandle>(value), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "get_AsyncWaitHandle", typeof(global::System.Threading.WaitHandle), new System.Type[0]);
             }
         }
         
@@ -93,7 +93,7 @@ namespace Apache.NMS.Util.Fakes
             [ShimMethod("get_Remaining", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.Int32>(value))), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "get_Remaining", typeof(global::System.Int32), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.Int32>(value), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "get_Remaining", typeof(global::System.Int32), new System.Type[0]);
             }
         }
         
@@ -105,7 +105,7 @@ namespace Apache.NMS.Util.Fakes
             {
                 // The name "await" alone matches two overloads. The void return type and empty
                 // parameter array select the parameterless one rather than await(TimeSpan).
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch>(value))), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "await", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch>(value), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "await", typeof(void), new System.Type[0]);
             }
         }
         
@@ -117,7 +117,7 @@ namespace Apache.NMS.Util.Fakes
             {
                 // Lookup matches the name, the return type and the parameter types together. Here
                 // the Boolean return and the single TimeSpan parameter pick the timed overload.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.TimeSpan, global::System.Boolean>(value))), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "await", typeof(global::System.Boolean), new System.Type[] {
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch, global::System.TimeSpan, global::System.Boolean>(value), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "await", typeof(global::System.Boolean), new System.Type[] {
                         typeof(global::System.TimeSpan)});
             }
         }
@@ -128,7 +128,7 @@ namespace Apache.NMS.Util.Fakes
             [ShimMethod("countDown", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch>(value))), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "countDown", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.CountDownLatch>(value), typeof(global::Apache.NMS.Util.CountDownLatch), base.Instance, "countDown", typeof(void), new System.Type[0]);
             }
         }
         
@@ -144,7 +144,7 @@ namespace Apache.NMS.Util.Fakes
                     // Unlike the per-instance setters, the null instance applies this detour to
                     // every latch. The delegate gets the latch as its first argument so it can
                     // tell instances apart.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, "get_AsyncWaitHandle", typeof(global::System.Threading.WaitHandle), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, "get_AsyncWaitHandle", typeof(global::System.Threading.WaitHandle), new System.Type[0]);
                 }
             }
             
@@ -154,7 +154,7 @@ namespace Apache.NMS.Util.Fakes
                 [ShimMethod("get_Remaining", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, "get_Remaining", typeof(global::System.Int32), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, "get_Remaining", typeof(global::System.Int32), new System.Type[0]);
                 }
             }
             
@@ -164,7 +164,7 @@ namespace Apache.NMS.Util.Fakes
                 [ShimMethod("await", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, "await", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, "await", typeof(void), new System.Type[0]);
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Apache.NMS.Util.Fakes
                 {
                     // As in the per-instance setter, only the Boolean return and the TimeSpan
                     // parameter separate this from the parameterless await.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, "await", typeof(global::System.Boolean), new System.Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, "await", typeof(global::System.Boolean), new System.Type[] {
                             typeof(global::System.TimeSpan)});
                 }
             }
@@ -187,7 +187,7 @@ namespace Apache.NMS.Util.Fakes
                 [ShimMethod("countDown", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.CountDownLatch), null, "countDown", typeof(void), new System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.CountDownLatch), null, "countDown", typeof(void), new System.Type[0]);
                 }
             }
         }
