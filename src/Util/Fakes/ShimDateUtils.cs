@@ -61,7 +61,7 @@ namespace Apache.NMS.Util.Fakes
                 // Every DateUtils construction runs this delegate in place of the real
                 // constructor. The instance is null because the detour is set before any object
                 // exists.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), null, ".ctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.DateUtils), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -74,7 +74,7 @@ namespace Apache.NMS.Util.Fakes
                 // A type initializer is non-public static, hence the NonPublic setter. Whatever
                 // static state the real initializer would set up stays unset unless the delegate
                 // does it.
-                ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), ".cctor", typeof(void), new System.Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Util.DateUtils), ".cctor", typeof(void), new System.Type[0]);
             }
         }
 
@@ -87,7 +87,7 @@ namespace Apache.NMS.Util.Fakes
                 // Static method, so there is no instance argument and the detour affects every
                 // caller while the ShimContext is active. ToDateTime and ToDateTimeUtc share the
                 // Int64 signature, so only the name string tells them apart.
-                ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), "ToDateTime", typeof(global::System.DateTime), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.DateUtils), "ToDateTime", typeof(global::System.DateTime), new System.Type[] {
                         typeof(global::System.Int64)});
             }
         }
@@ -98,7 +98,7 @@ namespace Apache.NMS.Util.Fakes
             [ShimMethod("ToDateTimeUtc", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), "ToDateTimeUtc", typeof(global::System.DateTime), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.DateUtils), "ToDateTimeUtc", typeof(global::System.DateTime), new System.Type[] {
                         typeof(global::System.Int64)});
             }
         }
@@ -111,7 +111,7 @@ namespace Apache.NMS.Util.Fakes
             {
                 // ToJavaTime and ToJavaTimeUtc also share a signature. Swapping the name strings
                 // would detour the other conversion.
-                ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), "ToJavaTime", typeof(global::System.Int64), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.DateUtils), "ToJavaTime", typeof(global::System.Int64), new System.Type[] {
                         typeof(global::System.DateTime)});
             }
         }
@@ -122,7 +122,7 @@ namespace Apache.NMS.Util.Fakes
             [ShimMethod("ToJavaTimeUtc", 24)]
             set
             {
-                ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.DateUtils), "ToJavaTimeUtc", typeof(global::System.Int64), new System.Type[] {
+                ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.DateUtils), "ToJavaTimeUtc", typeof(global::System.Int64), new System.Type[] {
                         typeof(global::System.DateTime)});
             }
         }
