@@ -53,8 +53,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // Unlike MessageTransformation, the constructor replaced here is public. The empty
                 // type array selects the parameterless one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), null, ".ctor", typeof(void), ((global::System.Type[])(new global::System.Type[] {
-                })));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.NMSConvert), null, ".ctor", typeof(void), new global::System.Type[] {
+                });
             }
         }
         
@@ -66,8 +66,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // DeserializeObjFromMessage is non-public and static, so it is reached through
                 // SetShimNonPublicStatic. It takes one IMessage and returns object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "DeserializeObjFromMessage", typeof(object), ((global::System.Type[])(new [] {
-                            typeof(global::Apache.NMS.IMessage)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "DeserializeObjFromMessage", typeof(object), new [] {
+                            typeof(global::Apache.NMS.IMessage)});
             }
         }
         
@@ -79,8 +79,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // FromXmlMessage is public and static, unlike the non-public deserializing helper
                 // above, although both share the same IMessage-to-object signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "FromXmlMessage", typeof(object), ((global::System.Type[])(new [] {
-                            typeof(global::Apache.NMS.IMessage)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "FromXmlMessage", typeof(object), new [] {
+                            typeof(global::Apache.NMS.IMessage)});
             }
         }
         
@@ -92,8 +92,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // GetRuntimeType is also non-public and static. The single string parameter and
                 // the Type return value identify it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "GetRuntimeType", typeof(System.Type), ((global::System.Type[])(new [] {
-                            typeof(string)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "GetRuntimeType", typeof(System.Type), new [] {
+                            typeof(string)});
             }
         }
         
@@ -106,9 +106,9 @@ namespace Apache.NMS.Util.Fakes
                 // The array order must match the delegate's parameter order, which is ITextMessage
                 // then object. The ITextMessage return type is part of the signature being
                 // matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "SerializeObjToMessage", typeof(Apache.NMS.ITextMessage), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "SerializeObjToMessage", typeof(Apache.NMS.ITextMessage), new [] {
                             typeof(global::Apache.NMS.ITextMessage),
-                            typeof(object)})));
+                            typeof(object)});
             }
         }
         
@@ -118,8 +118,8 @@ namespace Apache.NMS.Util.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToAcknowledgementMode", 24)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "ToAcknowledgementMode", typeof(Apache.NMS.AcknowledgementMode), ((global::System.Type[])(new [] {
-                            typeof(string)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "ToAcknowledgementMode", typeof(Apache.NMS.AcknowledgementMode), new [] {
+                            typeof(string)});
             }
         }
         
@@ -131,9 +131,9 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // ToXmlMessage has two public static overloads, and the IMessageProducer first
                 // parameter selects this one. The ISession overload needs its own shim.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "ToXmlMessage", typeof(Apache.NMS.ITextMessage), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "ToXmlMessage", typeof(Apache.NMS.ITextMessage), new [] {
                             typeof(global::Apache.NMS.IMessageProducer),
-                            typeof(object)})));
+                            typeof(object)});
             }
         }
         
@@ -145,9 +145,9 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // This selects the ISession overload. Shimming one ToXmlMessage overload leaves
                 // the other on the type's current behavior.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSConvert), "ToXmlMessage", typeof(Apache.NMS.ITextMessage), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSConvert), "ToXmlMessage", typeof(Apache.NMS.ITextMessage), new [] {
                             typeof(global::Apache.NMS.ISession),
-                            typeof(object)})));
+                            typeof(object)});
             }
         }
     }
