@@ -51,8 +51,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // The constructor is non-public and parameterless. The null instance makes the
                 // shim apply to every construction.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), null, ".ctor", typeof(void), ((global::System.Type[])(new global::System.Type[] {
-                })));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), null, ".ctor", typeof(void), new global::System.Type[] {
+                });
             }
         }
         
@@ -65,8 +65,8 @@ namespace Apache.NMS.Util.Fakes
                 // Create has three public static overloads, told apart only by these parameter
                 // type arrays: (Exception), (string, Exception) and (string, string, Exception).
                 // Each needs its own shim, and setting this one leaves the other two unchanged.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), ((global::System.Type[])(new [] {
-                            typeof(global::System.Exception)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), new [] {
+                            typeof(global::System.Exception)});
             }
         }
         
@@ -78,8 +78,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // Callers receive whatever MessageEOFException the delegate returns, including
                 // null, in place of the one built from the given Exception.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), "CreateMessageEOFException", typeof(Apache.NMS.MessageEOFException), ((global::System.Type[])(new [] {
-                            typeof(global::System.Exception)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), "CreateMessageEOFException", typeof(Apache.NMS.MessageEOFException), new [] {
+                            typeof(global::System.Exception)});
             }
         }
         
@@ -91,8 +91,8 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // Callers receive whatever MessageFormatException the delegate returns, including
                 // null, in place of the one built from the given Exception.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), "CreateMessageFormatException", typeof(Apache.NMS.MessageFormatException), ((global::System.Type[])(new [] {
-                            typeof(global::System.Exception)})));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), "CreateMessageFormatException", typeof(Apache.NMS.MessageFormatException), new [] {
+                            typeof(global::System.Exception)});
             }
         }
         
@@ -104,9 +104,9 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // This selects Create(string, Exception). The string comes before the Exception,
                 // matching both the array and the delegate type.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), new [] {
                             typeof(string),
-                            typeof(global::System.Exception)})));
+                            typeof(global::System.Exception)});
             }
         }
         
@@ -118,10 +118,10 @@ namespace Apache.NMS.Util.Fakes
             set {
                 // This selects Create(string, string, Exception). The two strings reach the
                 // delegate in the same order as the real overload declares them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.NMSExceptionSupport), "Create", typeof(Apache.NMS.NMSException), new [] {
                             typeof(string),
                             typeof(string),
-                            typeof(global::System.Exception)})));
+                            typeof(global::System.Exception)});
             }
         }
     }
