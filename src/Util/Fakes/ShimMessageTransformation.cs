@@ -50,8 +50,8 @@ namespace Apache.NMS.Util.Fakes
                 // The empty type array and the NonPublicInstance call select a non-public
                 // parameterless constructor. The null instance makes the shim run for every
                 // construction, not for one wrapped object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.MessageTransformation), null, ".ctor", typeof(void), ((global::System.Type[])(new global::System.Type[] {
-                })));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Apache.NMS.Util.MessageTransformation), null, ".ctor", typeof(void), new global::System.Type[] {
+                });
             }
         }
         
@@ -64,9 +64,9 @@ namespace Apache.NMS.Util.Fakes
                 // The member name, return type and parameter types together identify the method to
                 // replace. A change to the real CopyNMSMessageProperties signature would no longer
                 // match these arrays.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.MessageTransformation), "CopyNMSMessageProperties", typeof(void), ((global::System.Type[])(new [] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Apache.NMS.Util.MessageTransformation), "CopyNMSMessageProperties", typeof(void), new [] {
                             typeof(global::Apache.NMS.IMessage),
-                            typeof(global::Apache.NMS.IMessage)})));
+                            typeof(global::Apache.NMS.IMessage)});
             }
         }
         
@@ -77,19 +77,19 @@ namespace Apache.NMS.Util.Fakes
                 // Uncurrify adapts the delegate, which has no receiver parameter, into one that
                 // takes the MessageTransformation first. Passing base.Instance limits the detour
                 // to the object this shim wraps.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.MessageTransformation,global::Apache.NMS.IMessage,global::Apache.NMS.IMessage>(value))), typeof(global::Apache.NMS.Util.MessageTransformation), base.Instance, "CopyProperties", typeof(void), new Type[] { typeof(global::Apache.NMS.IMessage), typeof(global::Apache.NMS.IMessage) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.MessageTransformation,global::Apache.NMS.IMessage,global::Apache.NMS.IMessage>(value), typeof(global::Apache.NMS.Util.MessageTransformation), base.Instance, "CopyProperties", typeof(void), new Type[] { typeof(global::Apache.NMS.IMessage), typeof(global::Apache.NMS.IMessage) });
             }
         }
         
         /// <summary>获取或设置泛型方法的填充码</summary>
         [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TransformMessage", 20)]
         public void TransformMessageOf1IMessage<T>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage, T> shim) {
-            global::System.Type[] @__typeArguments = new Type[] {
+            global::System.Type[] typeArguments = new Type[] {
                     typeof(T)};
             // The type argument array picks the closed TransformMessage<T>, and typeof(T) is also
             // the return type. A registration is therefore per T, so call this once for each T a
             // test needs.
-            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.MessageTransformation,global::Apache.NMS.IMessage,T>(shim))), typeof(global::Apache.NMS.Util.MessageTransformation), base.Instance, "TransformMessage", @__typeArguments, typeof(T), new System.Type[] {
+            Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Apache.NMS.Util.MessageTransformation,global::Apache.NMS.IMessage,T>(shim), typeof(global::Apache.NMS.Util.MessageTransformation), base.Instance, "TransformMessage", typeArguments, typeof(T), new System.Type[] {
                         typeof(global::Apache.NMS.IMessage)});
         }
         
@@ -105,20 +105,20 @@ namespace Apache.NMS.Util.Fakes
                     // A null instance applies the detour to every MessageTransformation. The
                     // delegate already receives the receiver as its first argument, so no
                     // Uncurrify step is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Apache.NMS.Util.MessageTransformation), null, "CopyProperties", typeof(void), ((global::System.Type[])(new [] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Apache.NMS.Util.MessageTransformation), null, "CopyProperties", typeof(void), new [] {
                                 typeof(global::Apache.NMS.IMessage),
-                                typeof(global::Apache.NMS.IMessage)})));
+                                typeof(global::Apache.NMS.IMessage)});
                 }
             }
             
             /// <summary>获取或设置泛型方法的填充码</summary>
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("TransformMessage", 20)]
             public static void TransformMessageOf1IMessage<T>(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.Util.MessageTransformation, global::Apache.NMS.IMessage, T> shim) {
-                global::System.Type[] @__typeArguments = new Type[] {
+                global::System.Type[] typeArguments = new Type[] {
                         typeof(T)};
                 // This uses the same per-T selection as the instance version, but the null
                 // instance replaces TransformMessage<T> for this T on every object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance(((global::System.Delegate)(shim)), typeof(global::Apache.NMS.Util.MessageTransformation), null, "TransformMessage", @__typeArguments, typeof(T), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetGenericShimPublicInstance(shim, typeof(global::Apache.NMS.Util.MessageTransformation), null, "TransformMessage", typeArguments, typeof(T), new System.Type[] {
                             typeof(global::Apache.NMS.IMessage)});
             }
         }
