@@ -56,7 +56,7 @@ namespace Apache.NMS.Fakes
             set
             {
                 // Applies to the whole type and every caller, not just this shim instance. It has
-                // effect only while a ShimsContext is open.
+                // effect only while a ShimContext is open.
                 ShimBehaviors.AttachToType(typeof(global::Apache.NMS.MessageNotWriteableException), value);
             }
         }
@@ -71,7 +71,7 @@ namespace Apache.NMS.Fakes
             {
                 throw new global::System.ArgumentNullException("target");
             }
-            // Redirects the ISerializable members of target to this shim. The generic order is
+            // Redirects the ISerializable members of the shimmed instance to target. The generic order is
             // real type, shim type, interface.
             ShimRuntime.Bind<global::Apache.NMS.MessageNotWriteableException, ShimMessageNotWriteableException, global::System.Runtime.Serialization.ISerializable>(this, target);
             // Returns this so binding can be chained.
