@@ -288,9 +288,9 @@ namespace Apache.NMS.Fakes.Tests
         public void ExceptionStubs_KeepMessageErrorCodeAndInnerExceptionThroughCallBase()
         {
             InvalidOperationException inner = new InvalidOperationException("inner");
-            StubNMSConnectionException connection = new StubNMSConnectionException("lost", "E42", inner) { CallBase = true };
-            StubInvalidSelectorException selector = new StubInvalidSelectorException("bad selector", "E7", inner) { CallBase = true };
-            foreach (NMSException exception in new NMSException[] { connection, selector })
+            StubNMSConnectionException connectionException = new StubNMSConnectionException("lost", "E42", inner) { CallBase = true };
+            StubInvalidSelectorException selectorException = new StubInvalidSelectorException("bad selector", "E7", inner) { CallBase = true };
+            foreach (NMSException exception in new NMSException[] { connectionException, selectorException })
             {
                 Assert.Contains(exception.Message, exception.ToString());
                 Assert.Contains("inner", exception.ToString());
@@ -298,21 +298,21 @@ namespace Apache.NMS.Fakes.Tests
             }
 
             SerializationInfo info = new SerializationInfo(typeof(NMSConnectionException), new FormatterConverter());
-            connection.GetObjectData(info, new StreamingContext());
+            connectionException.GetObjectData(info, new StreamingContext());
             StubNMSConnectionException restored = new StubNMSConnectionException(info, new StreamingContext()) { CallBase = true };
             Assert.Equal("lost", restored.Message);
             Assert.Equal("E42", restored.ErrorCode);
             Assert.Equal("inner", restored.InnerException.Message);
 
             info = new SerializationInfo(typeof(InvalidSelectorException), new FormatterConverter());
-            selector.GetObjectData(info, new StreamingContext());
+            selectorException.GetObjectData(info, new StreamingContext());
             Assert.Equal("E7", new StubInvalidSelectorException(info, new StreamingContext()).ErrorCode);
 
-            connection.MessageGet = () => "from delegate";
-            Assert.Equal("from delegate", connection.Message);
-            selector.CallBase = false;
-            selector.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = "from behavior" };
-            Assert.Equal("from behavior", selector.Message);
+            connectionException.MessageGet = () => "from delegate";
+            Assert.Equal("from delegate", connectionException.Message);
+            selectorException.CallBase = false;
+            selectorException.InstanceBehavior = new FixedBehavior { GivesBackingValue = false, Value = "from behavior" };
+            Assert.Equal("from behavior", selectorException.Message);
         }
 
         [Fact]

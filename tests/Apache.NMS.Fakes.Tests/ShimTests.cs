@@ -169,7 +169,7 @@ namespace Apache.NMS.Fakes.Tests
                 var illegalState = new IllegalStateException();
                 new InvalidClientIDException("client");
                 new InvalidDestinationException("m", new Exception("inner"));
-                var selector = new InvalidSelectorException("m", "code");
+                var selectorException = new InvalidSelectorException("m", "code");
                 new MessageEOFException("a", "b", new Exception("c"));
                 var info = new SerializationInfo(typeof(MessageFormatException), new FormatterConverter());
                 info.AddValue("k", "from info");
@@ -182,7 +182,7 @@ namespace Apache.NMS.Fakes.Tests
 
                 Assert.Equal(new object[] { illegalState, "client", "inner", "code", "abc", "from info", "MessageNotReadableException!", "MessageNotWriteableException!", "mc", "TransactionRolledBackException!", 3 }, seen);
                 // The real constructors did not run.
-                Assert.Null(selector.ErrorCode);
+                Assert.Null(selectorException.ErrorCode);
                 Assert.Equal(0, latch.Remaining);
             }
 
