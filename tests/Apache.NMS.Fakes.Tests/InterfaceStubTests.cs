@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Apache.NMS.Fakes.Tests
 {
-    /// <summary>Records the calls a stub reports, and whether the delegate had run when each was reported.</summary>
+    /// <summary>Records the calls a stub reports: the stubbed type, the bound delegate and the arguments.</summary>
     public sealed class RecordingObserver : IStubObserver
     {
         public readonly List<(Type Type, Delegate Call, object[] Args)> Calls = new List<(Type, Delegate, object[])>();

@@ -14,7 +14,7 @@ namespace Apache.NMS.Fakes.Tests
 {
     public class ShimTests
     {
-        /// <summary>Records the exceptions whose GetObjectData it was asked for.</summary>
+        /// <summary>Adds the key "bound" to each GetObjectData it is asked for, and records that key once per call.</summary>
         private sealed class SerializableTarget : ISerializable
         {
             public readonly List<string> Keys = new List<string>();

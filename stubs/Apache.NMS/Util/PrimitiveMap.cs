@@ -136,7 +136,7 @@ namespace Apache.NMS.Util
             values[key] = value;
         }
 
-        /// <summary>Throws MessageFormatException unless value is a type (null only for reference types).</summary>
+        /// <summary>Throws MessageFormatException unless value is of the given type (null only for reference types).</summary>
         internal static void CheckType(object value, Type type)
         {
             if (value == null ? type.IsValueType : !type.IsInstanceOfType(value))
