@@ -63,7 +63,7 @@ namespace SendExample
             factory.CreateConnection = () => connection;
 
             long length;
-            // Inside the context the shim detours the clock that the code under test reads, so the stamp is fixed.
+            // Inside the context the shim detours the DateUtils.ToJavaTimeUtc call that stamps the message, so the stamp is fixed.
             using (ShimContext.Create())
             {
                 ShimDateUtils.ToJavaTimeUtcDateTime = now => 1700000000000L;
