@@ -109,12 +109,12 @@ namespace Apache.NMS.Fakes
             // The field is read once into a local so that the null check and the call see the same
             // delegate. If a test reassigns or clears the field from another thread between the
             // check and the call, the local still holds the delegate that passed the check.
-            var callBehavior = Clear;
+            var callback = Clear;
             // For a void member, a null field means the configured default behaviour decides the
             // outcome. The string names the interface member so the default behaviour can tell the
             // call apart from the others.
-            if (callBehavior != null)
-                callBehavior();
+            if (callback != null)
+                callback();
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.Clear");
         }
 
@@ -138,9 +138,9 @@ namespace Apache.NMS.Fakes
 
             // The field is copied once so that a concurrent reassignment cannot make the checked
             // delegate differ from the invoked one.
-            var callBehavior = ContainsObject;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = ContainsObject;
+            if (callback != null)
+                return callback(key);
 
             // Without a plugged-in behaviour, the result comes from the configured default
             // behaviour, not from any stored map contents. This stub keeps no keys or values of
@@ -164,9 +164,9 @@ namespace Apache.NMS.Fakes
 
             // Whatever the plugged-in function returns is handed back to the caller unchanged,
             // with no conversion between primitive types.
-            var callBehavior = GetBoolString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetBoolString;
+            if (callback != null)
+                return callback(key);
 
             // The default behaviour is asked for a bool result. The member name string must match
             // this getter, or the default behaviour would see the call as a different member.
@@ -186,9 +186,9 @@ namespace Apache.NMS.Fakes
 
             // GetByte has no range check here. Any byte the plugged-in function returns, from 0 to
             // 255, goes straight back to the caller.
-            var callBehavior = GetByteString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetByteString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, byte>(this, "Apache.NMS.IPrimitiveMap.GetByte");
         }
@@ -207,9 +207,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetBytesString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetBytesString;
+            if (callback != null)
+                return callback(key);
 
             // The array returned here is the one the behaviour produced. No copy is made in this
             // method.
@@ -229,9 +229,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetCharString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetCharString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, char>(this, "Apache.NMS.IPrimitiveMap.GetChar");
         }
@@ -249,9 +249,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetDictionaryString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetDictionaryString;
+            if (callback != null)
+                return callback(key);
 
             // The generic argument tells the default behaviour which result type to produce for
             // this member.
@@ -271,9 +271,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetDoubleString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetDoubleString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, double>(this, "Apache.NMS.IPrimitiveMap.GetDouble");
         }
@@ -291,9 +291,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetFloatString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetFloatString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, float>(this, "Apache.NMS.IPrimitiveMap.GetFloat");
         }
@@ -311,9 +311,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetIntString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetIntString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, int>(this, "Apache.NMS.IPrimitiveMap.GetInt");
         }
@@ -331,9 +331,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetListString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetListString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, global::System.Collections.IList>(this, "Apache.NMS.IPrimitiveMap.GetList");
         }
@@ -351,9 +351,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetLongString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetLongString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, long>(this, "Apache.NMS.IPrimitiveMap.GetLong");
         }
@@ -371,9 +371,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetShortString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetShortString;
+            if (callback != null)
+                return callback(key);
 
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIPrimitiveMap, short>(this, "Apache.NMS.IPrimitiveMap.GetShort");
         }
@@ -391,9 +391,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key);
             }
 
-            var callBehavior = GetStringString;
-            if (callBehavior != null)
-                return callBehavior(key);
+            var callback = GetStringString;
+            if (callback != null)
+                return callback(key);
 
             // A string result from the default behaviour may be null. This getter adds no
             // substitution.
@@ -417,9 +417,9 @@ namespace Apache.NMS.Fakes
 
             // The copy into a local guards against the field being changed between the null check
             // and the invocation.
-            var callBehavior = RemoveObject;
-            if (callBehavior != null)
-                callBehavior(key);
+            var callback = RemoveObject;
+            if (callback != null)
+                callback(key);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.Remove");
         }
 
@@ -438,9 +438,9 @@ namespace Apache.NMS.Fakes
 
             // The plugged-in action receives key and value as given. No value is stored by this
             // stub unless the action stores it.
-            var callBehavior = SetBoolStringBoolean;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetBoolStringBoolean;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetBool");
         }
 
@@ -456,9 +456,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetByteStringByte;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetByteStringByte;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetByte");
         }
 
@@ -475,12 +475,12 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetBytesStringByteArray;
+            var callback = SetBytesStringByteArray;
             // Because both SetBytes overloads report the same member name, the default behaviour
             // cannot tell them apart by that string alone. A test that needs different handling
             // should plug in the specific field.
-            if (callBehavior != null)
-                callBehavior(key, value);
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetBytes");
         }
 
@@ -508,9 +508,9 @@ namespace Apache.NMS.Fakes
 
             // The separate field name, with Int32Int32 at the end, keeps this overload's behaviour
             // apart from the two-argument SetBytesStringByteArray field.
-            var callBehavior = SetBytesStringByteArrayInt32Int32;
-            if (callBehavior != null)
-                callBehavior(key, value, offset, length);
+            var callback = SetBytesStringByteArrayInt32Int32;
+            if (callback != null)
+                callback(key, value, offset, length);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetBytes");
         }
 
@@ -527,9 +527,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetCharStringChar;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetCharStringChar;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetChar");
         }
 
@@ -548,9 +548,9 @@ namespace Apache.NMS.Fakes
 
             // The dictionary reference is handed over as is, so changes the behaviour makes to it
             // are visible to the caller.
-            var callBehavior = SetDictionaryStringIDictionary;
-            if (callBehavior != null)
-                callBehavior(key, dictionary);
+            var callback = SetDictionaryStringIDictionary;
+            if (callback != null)
+                callback(key, dictionary);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetDictionary");
         }
 
@@ -567,9 +567,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetDoubleStringDouble;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetDoubleStringDouble;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetDouble");
         }
 
@@ -586,9 +586,9 @@ namespace Apache.NMS.Fakes
 
             // SetFloat's field ends in Single, the runtime name of float, matching the naming used
             // by the other fields.
-            var callBehavior = SetFloatStringSingle;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetFloatStringSingle;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetFloat");
         }
 
@@ -605,9 +605,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetIntStringInt32;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetIntStringInt32;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetInt");
         }
 
@@ -624,9 +624,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, list);
             }
 
-            var callBehavior = SetListStringIList;
-            if (callBehavior != null)
-                callBehavior(key, list);
+            var callback = SetListStringIList;
+            if (callback != null)
+                callback(key, list);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetList");
         }
 
@@ -642,9 +642,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetLongStringInt64;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetLongStringInt64;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetLong");
         }
 
@@ -661,9 +661,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetShortStringInt16;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetShortStringInt16;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetShort");
         }
 
@@ -680,9 +680,9 @@ namespace Apache.NMS.Fakes
                 observer.Enter(typeof(global::Apache.NMS.IPrimitiveMap), callDelegate, key, value);
             }
 
-            var callBehavior = SetStringStringString;
-            if (callBehavior != null)
-                callBehavior(key, value);
+            var callback = SetStringStringString;
+            if (callback != null)
+                callback(key, value);
             else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.SetString");
         }
 
@@ -708,9 +708,9 @@ namespace Apache.NMS.Fakes
 
                 // As elsewhere, the field is read once so the same delegate is both checked and
                 // invoked.
-                var callBehavior = CountGet;
-                if (callBehavior != null)
-                    return callBehavior();
+                var callback = CountGet;
+                if (callback != null)
+                    return callback();
 
                 // The default-behaviour name uses the accessor name get_Count, not the property
                 // name Count.
@@ -737,9 +737,9 @@ namespace Apache.NMS.Fakes
                 }
 
                 // A plugged-in indexer getter receives the key exactly as given, including null.
-                var callBehavior = ItemGetString;
-                if (callBehavior != null)
-                    return callBehavior(key);
+                var callback = ItemGetString;
+                if (callback != null)
+                    return callback(key);
 
                 // The default behaviour is asked for an object result under the accessor name
                 // get_Item.
@@ -762,9 +762,9 @@ namespace Apache.NMS.Fakes
 
                 // The setter's field, ItemSetStringObject, is separate from the getter's, so a
                 // test can plug in either accessor alone.
-                var callBehavior = ItemSetStringObject;
-                if (callBehavior != null)
-                    callBehavior(key, value);
+                var callback = ItemSetStringObject;
+                if (callback != null)
+                    callback(key, value);
                 else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubIPrimitiveMap>(this, "Apache.NMS.IPrimitiveMap.set_Item");
             }
         }
@@ -788,9 +788,9 @@ namespace Apache.NMS.Fakes
 
                 // Whatever collection the plugged-in function returns, empty or null included,
                 // reaches the caller unchanged.
-                var callBehavior = KeysGet;
-                if (callBehavior != null)
-                    return callBehavior();
+                var callback = KeysGet;
+                if (callback != null)
+                    return callback();
 
                 // The default behaviour is asked for an ICollection under the accessor name
                 // get_Keys.
@@ -816,9 +816,9 @@ namespace Apache.NMS.Fakes
 
                 // The field is copied once before the check so a concurrent reassignment cannot
                 // make the check and the call disagree.
-                var callBehavior = ValuesGet;
-                if (callBehavior != null)
-                    return callBehavior();
+                var callback = ValuesGet;
+                if (callback != null)
+                    return callback();
 
                 // Without a plugged-in function, the configured default behaviour supplies the
                 // collection under the accessor name get_Values.
