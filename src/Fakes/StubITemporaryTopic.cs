@@ -33,17 +33,17 @@ namespace Apache.NMS.Fakes
             {
                 // The cast makes this a method group bound to the interface method, not the field,
                 // so the observer records which member was called even when no delegate is set.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCallDelegate = ((ITemporaryTopic)this).Delete;
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((ITemporaryTopic)this).Delete;
                 // The observer is told before the test's delegate runs, so the call is recorded
                 // even if that delegate throws.
-                observer.Enter(typeof(ITemporaryTopic), stubCallDelegate);
+                observer.Enter(typeof(ITemporaryTopic), callDelegate);
             }
             // Copying the field to a local means a reassignment to null between the check and the
             // call cannot cause a null invocation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.Delete;
-            if ((callDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Delete;
+            if ((callback != null))
             {
-                callDelegate();
+                callback();
                 // Returning here keeps the default behaviour from also running once a delegate has
                 // handled the call.
                 return;
@@ -62,13 +62,13 @@ namespace Apache.NMS.Fakes
             {
                 // Dispose is reported under IDisposable, not ITemporaryTopic, because that is the
                 // interface that declares it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubCallDelegate = ((IDisposable)this).Dispose;
-                observer.Enter(typeof(IDisposable), stubCallDelegate);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = ((IDisposable)this).Dispose;
+                observer.Enter(typeof(IDisposable), callDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = this.Dispose;
-            if ((callDelegate != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Dispose;
+            if ((callback != null))
             {
-                callDelegate();
+                callback();
                 return;
             }
             ((IStub)(this)).InstanceBehavior.VoidResult<StubITemporaryTopic>(this, "System.IDisposable.Dispose");
@@ -87,13 +87,13 @@ namespace Apache.NMS.Fakes
                 {
                     // A property cannot be turned into a delegate by a method-group cast, so the
                     // getter is bound by name through the Fakes runtime.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType> stubCallDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType>), this, typeof(IDestination), "DestinationType", true, typeof(DestinationType)));
-                    observer.Enter(typeof(IDestination), stubCallDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType>), this, typeof(IDestination), "DestinationType", true, typeof(DestinationType)));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType> callDelegate = this.DestinationTypeGet;
-                if ((callDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DestinationType> callback = this.DestinationTypeGet;
+                if ((callback != null))
                 {
-                    return callDelegate();
+                    return callback();
                 }
                 // The name uses the "get_" form the runtime gives property getters; with no
                 // delegate set, the value comes entirely from the configured default behaviour.
@@ -112,15 +112,15 @@ namespace Apache.NMS.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubCallDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsQueue", true, typeof(bool)));
-                    observer.Enter(typeof(IDestination), stubCallDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsQueue", true, typeof(bool)));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
                 // IsQueue, IsTemporary and IsTopic each read their own field, so the stub lets a
                 // test report combinations that disagree with each other or with DestinationType.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.IsQueueGet;
-                if ((callDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = this.IsQueueGet;
+                if ((callback != null))
                 {
-                    return callDelegate();
+                    return callback();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubITemporaryTopic, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
             }
@@ -137,13 +137,13 @@ namespace Apache.NMS.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubCallDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTemporary", true, typeof(bool)));
-                    observer.Enter(typeof(IDestination), stubCallDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTemporary", true, typeof(bool)));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.IsTemporaryGet;
-                if ((callDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = this.IsTemporaryGet;
+                if ((callback != null))
                 {
-                    return callDelegate();
+                    return callback();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubITemporaryTopic, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
             }
@@ -160,13 +160,13 @@ namespace Apache.NMS.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubCallDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTopic", true, typeof(bool)));
-                    observer.Enter(typeof(IDestination), stubCallDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(IDestination), "IsTopic", true, typeof(bool)));
+                    observer.Enter(typeof(IDestination), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callDelegate = this.IsTopicGet;
-                if ((callDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback = this.IsTopicGet;
+                if ((callback != null))
                 {
-                    return callDelegate();
+                    return callback();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubITemporaryTopic, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
             }
@@ -183,15 +183,15 @@ namespace Apache.NMS.Fakes
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stubCallDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ITopic), "TopicName", true, typeof(string)));
-                    observer.Enter(typeof(ITopic), stubCallDelegate);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(ITopic), "TopicName", true, typeof(string)));
+                    observer.Enter(typeof(ITopic), callDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = this.TopicNameGet;
-                if ((callDelegate != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback = this.TopicNameGet;
+                if ((callback != null))
                 {
                     // Whatever the delegate returns is passed through unchanged, including null or
                     // an empty name.
-                    return callDelegate();
+                    return callback();
                 }
                 return ((IStub)(this)).InstanceBehavior.Result<StubITemporaryTopic, string>(this, "Apache.NMS.ITopic.get_TopicName");
             }
