@@ -123,9 +123,9 @@ namespace Apache.NMS.Fakes
                 // The field is copied to a local before the null test. If another thread sets the
                 // field to null between the test and the call, the call still uses the copied
                 // delegate and cannot throw NullReferenceException.
-                var hook2 = AcknowledgementModeGet;
-                if (hook2 != null)
-                    return hook2();
+                var callback = AcknowledgementModeGet;
+                if (callback != null)
+                    return callback();
                 // The "get_" prefix names the accessor, so a behaviour can tell property reads
                 // apart from method calls.
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.AcknowledgementMode>(this, "Apache.NMS.ISession.get_AcknowledgementMode");
@@ -141,10 +141,10 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Close));
-            var hook2 = Close;
-            if (hook2 != null)
+            var callback = Close;
+            if (callback != null)
             {
-                hook2();
+                callback();
                 // The early return stops VoidResult from running too. A set delegate fully
                 // replaces the default behaviour instead of adding to it.
                 return;
@@ -159,10 +159,10 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Commit));
-            var hook2 = Commit;
-            if (hook2 != null)
+            var callback = Commit;
+            if (callback != null)
             {
-                hook2();
+                callback();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.Commit");
@@ -178,9 +178,9 @@ namespace Apache.NMS.Fakes
             // The single-argument overload reads its own field. The observer delegate is built
             // from the matching Func<IQueue, IQueueBrowser> signature, so overload resolution
             // picks the right method.
-            var hook2 = CreateBrowserIQueue;
-            if (hook2 != null)
-                return hook2(queue);
+            var callback = CreateBrowserIQueue;
+            if (callback != null)
+                return callback(queue);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IQueueBrowser>(this, "Apache.NMS.ISession.CreateBrowser");
         }
 
@@ -192,9 +192,9 @@ namespace Apache.NMS.Fakes
             // Arguments go to the observer in parameter order: queue, then selector.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IQueue, string, global::Apache.NMS.IQueueBrowser>(((global::Apache.NMS.ISession)this).CreateBrowser), queue, selector);
-            var hook2 = CreateBrowserIQueueString;
-            if (hook2 != null)
-                return hook2(queue, selector);
+            var callback = CreateBrowserIQueueString;
+            if (callback != null)
+                return callback(queue, selector);
             // This is the same fallback name as the single-argument CreateBrowser.
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IQueueBrowser>(this, "Apache.NMS.ISession.CreateBrowser");
         }
@@ -206,9 +206,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage));
-            var hook2 = CreateBytesMessage;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateBytesMessage;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IBytesMessage>(this, "Apache.NMS.ISession.CreateBytesMessage");
         }
 
@@ -220,9 +220,9 @@ namespace Apache.NMS.Fakes
             // The body array is passed on as it is, to both the observer and the delegate.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::Apache.NMS.IBytesMessage>(((global::Apache.NMS.ISession)this).CreateBytesMessage), body);
-            var hook2 = CreateBytesMessageByteArray;
-            if (hook2 != null)
-                return hook2(body);
+            var callback = CreateBytesMessageByteArray;
+            if (callback != null)
+                return callback(body);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IBytesMessage>(this, "Apache.NMS.ISession.CreateBytesMessage");
         }
 
@@ -233,9 +233,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination);
-            var hook2 = CreateConsumerIDestination;
-            if (hook2 != null)
-                return hook2(destination);
+            var callback = CreateConsumerIDestination;
+            if (callback != null)
+                return callback(destination);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageConsumer>(this, "Apache.NMS.ISession.CreateConsumer");
         }
 
@@ -247,9 +247,9 @@ namespace Apache.NMS.Fakes
             // Arguments go to the observer in parameter order: destination, then selector.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector);
-            var hook2 = CreateConsumerIDestinationString;
-            if (hook2 != null)
-                return hook2(destination, selector);
+            var callback = CreateConsumerIDestinationString;
+            if (callback != null)
+                return callback(destination, selector);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageConsumer>(this, "Apache.NMS.ISession.CreateConsumer");
         }
 
@@ -261,9 +261,9 @@ namespace Apache.NMS.Fakes
             // Arguments go to the observer in parameter order: destination, selector, noLocal.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateConsumer), destination, selector, noLocal);
-            var hook2 = CreateConsumerIDestinationStringBoolean;
-            if (hook2 != null)
-                return hook2(destination, selector, noLocal);
+            var callback = CreateConsumerIDestinationStringBoolean;
+            if (callback != null)
+                return callback(destination, selector, noLocal);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageConsumer>(this, "Apache.NMS.ISession.CreateConsumer");
         }
 
@@ -276,9 +276,9 @@ namespace Apache.NMS.Fakes
             // destination, name, selector, noLocal.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITopic, string, string, bool, global::Apache.NMS.IMessageConsumer>(((global::Apache.NMS.ISession)this).CreateDurableConsumer), new object[] { destination, name, selector, noLocal });
-            var hook2 = CreateDurableConsumerITopicStringStringBoolean;
-            if (hook2 != null)
-                return hook2(destination, name, selector, noLocal);
+            var callback = CreateDurableConsumerITopicStringStringBoolean;
+            if (callback != null)
+                return callback(destination, name, selector, noLocal);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageConsumer>(this, "Apache.NMS.ISession.CreateDurableConsumer");
         }
 
@@ -289,9 +289,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMapMessage>(((global::Apache.NMS.ISession)this).CreateMapMessage));
-            var hook2 = CreateMapMessage;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateMapMessage;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMapMessage>(this, "Apache.NMS.ISession.CreateMapMessage");
         }
 
@@ -302,9 +302,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessage>(((global::Apache.NMS.ISession)this).CreateMessage));
-            var hook2 = CreateMessage;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateMessage;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessage>(this, "Apache.NMS.ISession.CreateMessage");
         }
 
@@ -316,9 +316,9 @@ namespace Apache.NMS.Fakes
             // The body object is passed on as it is, to both the observer and the delegate.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Apache.NMS.IObjectMessage>(((global::Apache.NMS.ISession)this).CreateObjectMessage), body);
-            var hook2 = CreateObjectMessageObject;
-            if (hook2 != null)
-                return hook2(body);
+            var callback = CreateObjectMessageObject;
+            if (callback != null)
+                return callback(body);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IObjectMessage>(this, "Apache.NMS.ISession.CreateObjectMessage");
         }
 
@@ -329,9 +329,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer));
-            var hook2 = CreateProducer;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateProducer;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageProducer>(this, "Apache.NMS.ISession.CreateProducer");
         }
 
@@ -342,9 +342,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IDestination, global::Apache.NMS.IMessageProducer>(((global::Apache.NMS.ISession)this).CreateProducer), destination);
-            var hook2 = CreateProducerIDestination;
-            if (hook2 != null)
-                return hook2(destination);
+            var callback = CreateProducerIDestination;
+            if (callback != null)
+                return callback(destination);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IMessageProducer>(this, "Apache.NMS.ISession.CreateProducer");
         }
 
@@ -355,9 +355,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.IStreamMessage>(((global::Apache.NMS.ISession)this).CreateStreamMessage));
-            var hook2 = CreateStreamMessage;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateStreamMessage;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IStreamMessage>(this, "Apache.NMS.ISession.CreateStreamMessage");
         }
 
@@ -368,9 +368,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryQueue>(((global::Apache.NMS.ISession)this).CreateTemporaryQueue));
-            var hook2 = CreateTemporaryQueue;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateTemporaryQueue;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ITemporaryQueue>(this, "Apache.NMS.ISession.CreateTemporaryQueue");
         }
 
@@ -381,9 +381,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITemporaryTopic>(((global::Apache.NMS.ISession)this).CreateTemporaryTopic));
-            var hook2 = CreateTemporaryTopic;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateTemporaryTopic;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ITemporaryTopic>(this, "Apache.NMS.ISession.CreateTemporaryTopic");
         }
 
@@ -394,9 +394,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage));
-            var hook2 = CreateTextMessage;
-            if (hook2 != null)
-                return hook2();
+            var callback = CreateTextMessage;
+            if (callback != null)
+                return callback();
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ITextMessage>(this, "Apache.NMS.ISession.CreateTextMessage");
         }
 
@@ -408,9 +408,9 @@ namespace Apache.NMS.Fakes
             // A null text is passed on as it is. Nothing here checks it.
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITextMessage>(((global::Apache.NMS.ISession)this).CreateTextMessage), text);
-            var hook2 = CreateTextMessageString;
-            if (hook2 != null)
-                return hook2(text);
+            var callback = CreateTextMessageString;
+            if (callback != null)
+                return callback(text);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ITextMessage>(this, "Apache.NMS.ISession.CreateTextMessage");
         }
 
@@ -422,10 +422,10 @@ namespace Apache.NMS.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.IDestination>(((global::Apache.NMS.ISession)this).DeleteDestination), destination);
             // A null destination reaches the delegate as it is.
-            var hook2 = DeleteDestinationIDestination;
-            if (hook2 != null)
+            var callback = DeleteDestinationIDestination;
+            if (callback != null)
             {
-                hook2(destination);
+                callback(destination);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.DeleteDestination");
@@ -439,10 +439,10 @@ namespace Apache.NMS.Fakes
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Apache.NMS.ISession)this).DeleteDurableConsumer), name);
             // A null name reaches the delegate as it is.
-            var hook2 = DeleteDurableConsumerString;
-            if (hook2 != null)
+            var callback = DeleteDurableConsumerString;
+            if (callback != null)
             {
-                hook2(name);
+                callback(name);
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.DeleteDurableConsumer");
@@ -455,9 +455,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.IQueue>(((global::Apache.NMS.ISession)this).GetQueue), name);
-            var hook2 = GetQueueString;
-            if (hook2 != null)
-                return hook2(name);
+            var callback = GetQueueString;
+            if (callback != null)
+                return callback(name);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.IQueue>(this, "Apache.NMS.ISession.GetQueue");
         }
 
@@ -468,9 +468,9 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Apache.NMS.ITopic>(((global::Apache.NMS.ISession)this).GetTopic), name);
-            var hook2 = GetTopicString;
-            if (hook2 != null)
-                return hook2(name);
+            var callback = GetTopicString;
+            if (callback != null)
+                return callback(name);
             return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ITopic>(this, "Apache.NMS.ISession.GetTopic");
         }
 
@@ -481,10 +481,10 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Recover));
-            var hook2 = Recover;
-            if (hook2 != null)
+            var callback = Recover;
+            if (callback != null)
             {
-                hook2();
+                callback();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.Recover");
@@ -497,10 +497,10 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::Apache.NMS.ISession), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.ISession)this).Rollback));
-            var hook2 = Rollback;
-            if (hook2 != null)
+            var callback = Rollback;
+            if (callback != null)
             {
-                hook2();
+                callback();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.Rollback");
@@ -593,9 +593,9 @@ namespace Apache.NMS.Fakes
                 // with the Action type.
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", true, typeof(global::Apache.NMS.ConsumerTransformerDelegate)));
-                var hook2 = ConsumerTransformerGet;
-                if (hook2 != null)
-                    return hook2();
+                var callback = ConsumerTransformerGet;
+                if (callback != null)
+                    return callback();
                 // This is reached only when no getter was assigned and nothing could be attached.
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ConsumerTransformerDelegate>(this, "Apache.NMS.ISession.get_ConsumerTransformer");
             }
@@ -609,10 +609,10 @@ namespace Apache.NMS.Fakes
                 // The value being written goes to the observer along with the bound setter.
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ConsumerTransformer", false, typeof(global::Apache.NMS.ConsumerTransformerDelegate)), value);
-                var hook2 = ConsumerTransformerSetConsumerTransformerDelegate;
-                if (hook2 != null)
+                var callback = ConsumerTransformerSetConsumerTransformerDelegate;
+                if (callback != null)
                 {
-                    hook2(value);
+                    callback(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.set_ConsumerTransformer");
@@ -634,9 +634,9 @@ namespace Apache.NMS.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", true, typeof(global::Apache.NMS.ProducerTransformerDelegate)));
-                var hook2 = ProducerTransformerGet;
-                if (hook2 != null)
-                    return hook2();
+                var callback = ProducerTransformerGet;
+                if (callback != null)
+                    return callback();
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::Apache.NMS.ProducerTransformerDelegate>(this, "Apache.NMS.ISession.get_ProducerTransformer");
             }
             [DebuggerNonUserCode]
@@ -647,10 +647,10 @@ namespace Apache.NMS.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Apache.NMS.ProducerTransformerDelegate>), this, typeof(global::Apache.NMS.ISession), @"ProducerTransformer", false, typeof(global::Apache.NMS.ProducerTransformerDelegate)), value);
-                var hook2 = ProducerTransformerSetProducerTransformerDelegate;
-                if (hook2 != null)
+                var callback = ProducerTransformerSetProducerTransformerDelegate;
+                if (callback != null)
                 {
-                    hook2(value);
+                    callback(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.set_ProducerTransformer");
@@ -672,9 +672,9 @@ namespace Apache.NMS.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", true, typeof(global::System.TimeSpan)));
-                var hook2 = RequestTimeoutGet;
-                if (hook2 != null)
-                    return hook2();
+                var callback = RequestTimeoutGet;
+                if (callback != null)
+                    return callback();
                 // This is reached only when no getter was assigned and the behaviour supplied no
                 // initial value.
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, global::System.TimeSpan>(this, "Apache.NMS.ISession.get_RequestTimeout");
@@ -687,10 +687,10 @@ namespace Apache.NMS.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan>), this, typeof(global::Apache.NMS.ISession), @"RequestTimeout", false, typeof(global::System.TimeSpan)), value);
-                var hook2 = RequestTimeoutSetTimeSpan;
-                if (hook2 != null)
+                var callback = RequestTimeoutSetTimeSpan;
+                if (callback != null)
                 {
-                    hook2(value);
+                    callback(value);
                     return;
                 }
                 ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "Apache.NMS.ISession.set_RequestTimeout");
@@ -707,10 +707,10 @@ namespace Apache.NMS.Fakes
             var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.IDisposable), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose));
-            var hook2 = Dispose;
-            if (hook2 != null)
+            var callback = Dispose;
+            if (callback != null)
             {
-                hook2();
+                callback();
                 return;
             }
             ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<global::Apache.NMS.Fakes.StubISession>(this, "System.IDisposable.Dispose");
@@ -729,9 +729,9 @@ namespace Apache.NMS.Fakes
                 if (observer != null)
                     observer.Enter(typeof(global::Apache.NMS.ISession), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Apache.NMS.ISession), @"Transacted", true, typeof(System.Boolean)));
                 // If TransactedGet is null, InstanceBehavior decides what a read returns.
-                var hook2 = TransactedGet;
-                if (hook2 != null)
-                    return hook2();
+                var callback = TransactedGet;
+                if (callback != null)
+                    return callback();
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubISession, System.Boolean>(this, "Apache.NMS.ISession.get_Transacted");
             }
         }
