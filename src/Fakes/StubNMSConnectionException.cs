@@ -134,7 +134,7 @@ namespace Apache.NMS.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> referedToFunc;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary> callback;
                 // The observer is told of the call before any delegate or base code runs, so the
                 // call is recorded even if that code throws.
                 if (observer != null)
@@ -145,10 +145,10 @@ namespace Apache.NMS.Fakes
 				// Precedence is fixed: the test's delegate first, then the real member when
 				// CallBase is true, else the instance behavior. A delegate wins even while
 				// CallBase is on.
-				referedToFunc = this.DataGet;
-				if ((referedToFunc != null))
+				callback = this.DataGet;
+				if ((callback != null))
 				{
-					return referedToFunc();
+					return callback();
 				}
 				if (this.___callBase)
 				{
@@ -168,7 +168,7 @@ namespace Apache.NMS.Fakes
 		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext> referedToAction;
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Runtime.Serialization.SerializationInfo, System.Runtime.Serialization.StreamingContext> callback;
             if (observer != null)
             {
                 // The bound delegate points at this override, not at the base method, so an
@@ -179,10 +179,10 @@ namespace Apache.NMS.Fakes
 				// here use System.Exception.
 				observer.Enter(typeof(Apache.NMS.NMSException), boundDelegate, info, context);
             }
-			referedToAction = this.GetObjectDataSerializationInfoStreamingContext;
-			if ((referedToAction != null))
+			callback = this.GetObjectDataSerializationInfoStreamingContext;
+			if ((callback != null))
 			{
-				referedToAction(info, context);
+				callback(info, context);
 			}
 			else
 			{
@@ -209,16 +209,16 @@ namespace Apache.NMS.Fakes
                 // sees the stored value instead of the behavior's result.
                 this.AttachBackingFieldToHelpLink();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referedToFunc;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Exception), "HelpLink", true, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate);
                 }
-				referedToFunc = this.HelpLinkGet;
-				if ((referedToFunc != null))
+				callback = this.HelpLinkGet;
+				if ((callback != null))
 				{
-					return referedToFunc();
+					return callback();
 				}
 				if (this.___callBase)
 				{
@@ -230,7 +230,7 @@ namespace Apache.NMS.Fakes
 			{
                 this.AttachBackingFieldToHelpLink();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> referedToAction;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback;
                 if (observer != null)
                 {
                     // The false argument binds the setter instead of the getter, so the observer
@@ -238,10 +238,10 @@ namespace Apache.NMS.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Exception), "HelpLink", false, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate, value);
                 }
-				referedToAction = this.HelpLinkSetString;
-				if ((referedToAction != null))
+				callback = this.HelpLinkSetString;
+				if ((callback != null))
 				{
-					referedToAction(value);
+					callback(value);
 				}
 				else
 				{
@@ -278,7 +278,7 @@ namespace Apache.NMS.Fakes
 		public override System.Exception GetBaseException()
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception> referedToFunc;
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception> callback;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception> boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Exception>(this.GetBaseException);
@@ -286,10 +286,10 @@ namespace Apache.NMS.Fakes
             }
 			// A delegate wins over CallBase. Setting it replaces GetBaseException even when the
 			// real member would otherwise run.
-			referedToFunc = this.GetBaseException01;
-			if ((referedToFunc != null))
+			callback = this.GetBaseException01;
+			if ((callback != null))
 			{
-				return referedToFunc();
+				return callback();
 			}
 			if (this.___callBase)
 			{
@@ -338,16 +338,16 @@ namespace Apache.NMS.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referedToFunc;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Exception), "Message", true, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate);
                 }
-				referedToFunc = this.MessageGet;
-				if ((referedToFunc != null))
+				callback = this.MessageGet;
+				if ((callback != null))
 				{
-					return referedToFunc();
+					return callback();
 				}
 				if (this.___callBase)
 				{
@@ -367,16 +367,16 @@ namespace Apache.NMS.Fakes
                 // delegate lookup.
                 this.AttachBackingFieldToSource();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referedToFunc;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Exception), "Source", true, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate);
                 }
-				referedToFunc = this.SourceGet;
-				if ((referedToFunc != null))
+				callback = this.SourceGet;
+				if ((callback != null))
 				{
-					return referedToFunc();
+					return callback();
 				}
 				if (this.___callBase)
 				{
@@ -388,16 +388,16 @@ namespace Apache.NMS.Fakes
 			{
                 this.AttachBackingFieldToSource();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> referedToAction;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(System.Exception), "Source", false, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate, value);
                 }
-				referedToAction = this.SourceSetString;
-				if ((referedToAction != null))
+				callback = this.SourceSetString;
+				if ((callback != null))
 				{
-					referedToAction(value);
+					callback(value);
 				}
 				else
 				{
@@ -422,16 +422,16 @@ namespace Apache.NMS.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referedToFunc;
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
                 if (observer != null)
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(System.Exception), "StackTrace", true, typeof(string));
 					observer.Enter(typeof(System.Exception), boundDelegate);
                 }
-				referedToFunc = this.StackTraceGet;
-				if ((referedToFunc != null))
+				callback = this.StackTraceGet;
+				if ((callback != null))
 				{
-					return referedToFunc();
+					return callback();
 				}
 				if (this.___callBase)
 				{
@@ -446,16 +446,16 @@ namespace Apache.NMS.Fakes
 		public override string ToString()
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> referedToFunc;
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback;
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
 				observer.Enter(typeof(System.Exception), boundDelegate);
             }
-			referedToFunc = this.ToString01;
-			if ((referedToFunc != null))
+			callback = this.ToString01;
+			if ((callback != null))
 			{
-				return referedToFunc();
+				return callback();
 			}
 			if (this.___callBase)
 			{
