@@ -148,8 +148,8 @@ namespace Apache.NMS.Fakes
                 {
                     // The observer gets a delegate bound to the Data property. The true argument
                     // selects the getter, and false selects the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary>), this, typeof(global::System.Exception), "Data", true, typeof(global::System.Collections.IDictionary))));
-                    observer.Enter(typeof(global::System.Exception), enter);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary>), this, typeof(global::System.Exception), "Data", true, typeof(global::System.Collections.IDictionary))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IDictionary> handler = this.DataGet;
                 if ((handler != null))
@@ -180,8 +180,8 @@ namespace Apache.NMS.Fakes
             {
                 // Methods hand the observer a delegate bound to this instance's virtual method.
                 // Invoking it runs this override again, observer notification included.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception> enter = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception>(this.GetBaseException);
-                observer.Enter(typeof(global::System.Exception), enter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception>(this.GetBaseException);
+                observer.Enter(typeof(global::System.Exception), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Exception> handler = this.GetBaseException01;
             if ((handler != null))
@@ -206,10 +206,10 @@ namespace Apache.NMS.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> enter = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(this.GetObjectData);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext>(this.GetObjectData);
                 // GetObjectData is reported against NMSException, while every other member here is
                 // reported against System.Exception.
-                observer.Enter(typeof(global::Apache.NMS.NMSException), enter, info, context);
+                observer.Enter(typeof(global::Apache.NMS.NMSException), callDelegate, info, context);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Runtime.Serialization.SerializationInfo, global::System.Runtime.Serialization.StreamingContext> handler = this.GetObjectDataSerializationInfoStreamingContext;
             if ((handler != null))
@@ -242,8 +242,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "HelpLink", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "HelpLink", true, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.HelpLinkGet;
                 if ((handler != null))
@@ -272,8 +272,8 @@ namespace Apache.NMS.Fakes
                 {
                     // False binds the setter, and the incoming value is passed on to the observer
                     // with it.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Exception), "HelpLink", false, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Exception), "HelpLink", false, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.HelpLinkSetString;
                 if ((handler != null))
@@ -340,8 +340,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Message", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Message", true, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.MessageGet;
                 if ((handler != null))
@@ -372,8 +372,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Source", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "Source", true, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.SourceGet;
                 if ((handler != null))
@@ -400,8 +400,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Exception), "Source", false, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::System.Exception), "Source", false, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.SourceSetString;
                 if ((handler != null))
@@ -433,8 +433,8 @@ namespace Apache.NMS.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enter = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "StackTrace", true, typeof(string))));
-                    observer.Enter(typeof(global::System.Exception), enter);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::System.Exception), "StackTrace", true, typeof(string))));
+                    observer.Enter(typeof(global::System.Exception), callDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.StackTraceGet;
                 if ((handler != null))
@@ -464,8 +464,8 @@ namespace Apache.NMS.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> enter = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                observer.Enter(typeof(global::System.Exception), enter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                observer.Enter(typeof(global::System.Exception), callDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.ToString01;
             if ((handler != null))
