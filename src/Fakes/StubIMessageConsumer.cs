@@ -55,10 +55,10 @@ namespace Apache.NMS.Fakes
                 // The cast makes this name bind to the interface method rather than to the public
                 // field of the same name, so the observer records the member that was called, not
                 // the test's delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action i1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)(this)).Dispose);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)(this)).Dispose);
                 // The call is recorded before the test's delegate runs, so it is still observed if
                 // that delegate throws.
-                observer.Enter(typeof(global::System.IDisposable), i1);
+                observer.Enter(typeof(global::System.IDisposable), callDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.Dispose;
             if ((fake != null))
@@ -82,8 +82,8 @@ namespace Apache.NMS.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action i1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessageConsumer)(this)).Close);
-                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Apache.NMS.IMessageConsumer)(this)).Close);
+                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fake = this.Close;
             if ((fake != null))
@@ -126,8 +126,8 @@ namespace Apache.NMS.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate> i1 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IMessageConsumer), "ConsumerTransformer", getter: true, propertyType: typeof(Apache.NMS.ConsumerTransformerDelegate))));
-                    observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate> callDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IMessageConsumer), "ConsumerTransformer", getter: true, propertyType: typeof(Apache.NMS.ConsumerTransformerDelegate))));
+                    observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.ConsumerTransformerDelegate> fake = this.ConsumerTransformerGet;
                 if ((fake != null))
@@ -149,10 +149,10 @@ namespace Apache.NMS.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate> i1 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IMessageConsumer), "ConsumerTransformer", getter: false, propertyType: typeof(Apache.NMS.ConsumerTransformerDelegate))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate> callDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate>), this, typeof(global::Apache.NMS.IMessageConsumer), "ConsumerTransformer", getter: false, propertyType: typeof(Apache.NMS.ConsumerTransformerDelegate))));
                     // The assigned value goes to the observer along with the setter, so tests can
                     // check what was assigned.
-                    observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1, value);
+                    observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Apache.NMS.ConsumerTransformerDelegate> fake = this.ConsumerTransformerSetConsumerTransformerDelegate;
                 if ((fake != null))
@@ -190,8 +190,8 @@ namespace Apache.NMS.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> i1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).Receive);
-                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).Receive);
+                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> fake = this.Receive;
             if ((fake != null))
@@ -213,10 +213,10 @@ namespace Apache.NMS.Fakes
             {
                 // Naming the delegate type picks the TimeSpan overload of Receive from the
                 // interface.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan, Apache.NMS.IMessage> i1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan, Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).Receive);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan, Apache.NMS.IMessage> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan, Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).Receive);
                 // The timeout is passed on so an observer can check the value each call was made
                 // with.
-                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1, timeout);
+                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate, timeout);
             }
             // The timed overload uses its own delegate field, because the parameterless Receive
             // field has a different signature.
@@ -238,8 +238,8 @@ namespace Apache.NMS.Fakes
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> i1 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).ReceiveNoWait);
-                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), i1);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> callDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage>(((global::Apache.NMS.IMessageConsumer)(this)).ReceiveNoWait);
+                observer.Enter(typeof(global::Apache.NMS.IMessageConsumer), callDelegate);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Apache.NMS.IMessage> fake = this.ReceiveNoWait;
             if ((fake != null))
