@@ -48,11 +48,9 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
 				// The fallback is keyed by the interface-qualified accessor name; keep this string
 				// in step with the interface if the member is renamed.
-				var result = stub_behavior.Result<StubITopic, global::Apache.NMS.DestinationType>(this, "Apache.NMS.IDestination.get_DestinationType");
-				return (global::Apache.NMS.DestinationType)result;
+				return InstanceBehavior.Result<StubITopic, global::Apache.NMS.DestinationType>(this, "Apache.NMS.IDestination.get_DestinationType");
 			}
 		}
 		bool global::Apache.NMS.IDestination.IsQueue
@@ -70,9 +68,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsQueue");
 			}
 		}
 		bool global::Apache.NMS.IDestination.IsTemporary
@@ -90,9 +86,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTemporary");
 			}
 		}
 		bool global::Apache.NMS.IDestination.IsTopic
@@ -110,9 +104,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITopic, bool>(this, "Apache.NMS.IDestination.get_IsTopic");
 			}
 		}
 		void global::System.IDisposable.Dispose()
@@ -134,8 +126,7 @@ namespace Apache.NMS.Fakes
 			    // set.
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
-			stub_behavior.VoidResult<StubITopic>(this, "System.IDisposable.Dispose");
+			InstanceBehavior.VoidResult<StubITopic>(this, "System.IDisposable.Dispose");
 		}
 		string global::Apache.NMS.ITopic.TopicName
 		{
@@ -152,9 +143,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITopic, string>(this, "Apache.NMS.ITopic.get_TopicName");
-				return (string)result;
+				return InstanceBehavior.Result<StubITopic, string>(this, "Apache.NMS.ITopic.get_TopicName");
 			}
 		}
 
