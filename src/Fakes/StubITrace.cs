@@ -58,10 +58,9 @@ namespace Apache.NMS.Fakes
 			    // delegate silences the call whatever the behaviour would have done.
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
 			// Void members have nothing to return, so the behaviour is consulted only for what it
 			// does.
-			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Debug");
+			InstanceBehavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Debug");
 		}
 		void global::Apache.NMS.ITrace.Error(string message)
 		{
@@ -77,8 +76,7 @@ namespace Apache.NMS.Fakes
 			    callback(message);
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
-			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Error");
+			InstanceBehavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Error");
 		}
 		void global::Apache.NMS.ITrace.Fatal(string message)
 		{
@@ -94,8 +92,7 @@ namespace Apache.NMS.Fakes
 			    callback(message);
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
-			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Fatal");
+			InstanceBehavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Fatal");
 		}
 		void global::Apache.NMS.ITrace.Info(string message)
 		{
@@ -111,8 +108,7 @@ namespace Apache.NMS.Fakes
 			    callback(message);
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
-			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Info");
+			InstanceBehavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Info");
 		}
 		void global::Apache.NMS.ITrace.Warn(string message)
 		{
@@ -128,8 +124,7 @@ namespace Apache.NMS.Fakes
 			    callback(message);
 			    return;
 			}
-			var stub_behavior = InstanceBehavior;
-			stub_behavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Warn");
+			InstanceBehavior.VoidResult<StubITrace>(this, "Apache.NMS.ITrace.Warn");
 		}
 		bool global::Apache.NMS.ITrace.IsDebugEnabled
 		{
@@ -148,11 +143,9 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
 				// The fallback is keyed by the interface-qualified accessor name; rename it
 				// together with the interface member.
-				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsDebugEnabled");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsDebugEnabled");
 			}
 		}
 		bool global::Apache.NMS.ITrace.IsErrorEnabled
@@ -170,9 +163,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsErrorEnabled");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsErrorEnabled");
 			}
 		}
 		bool global::Apache.NMS.ITrace.IsFatalEnabled
@@ -190,9 +181,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsFatalEnabled");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsFatalEnabled");
 			}
 		}
 		bool global::Apache.NMS.ITrace.IsInfoEnabled
@@ -210,9 +199,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsInfoEnabled");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsInfoEnabled");
 			}
 		}
 		bool global::Apache.NMS.ITrace.IsWarnEnabled
@@ -230,9 +217,7 @@ namespace Apache.NMS.Fakes
 				{
 					return callback();
 				}
-				var stub_behavior = InstanceBehavior;
-				var result = stub_behavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsWarnEnabled");
-				return (bool)result;
+				return InstanceBehavior.Result<StubITrace, bool>(this, "Apache.NMS.ITrace.get_IsWarnEnabled");
 			}
 		}
 
