@@ -91,7 +91,7 @@ namespace Apache.NMS.Fakes
                 }
                 // A null from the behaviour comes back as a null selector, since string needs no
                 // unboxing.
-                return ((string)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, string>(this, "Apache.NMS.IQueueBrowser.get_MessageSelector")));
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, string>(this, "Apache.NMS.IQueueBrowser.get_MessageSelector");
             }
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace Apache.NMS.Fakes
                     // Nothing here links it to other members of this browser.
                     return hook();
                 }
-                return ((global::Apache.NMS.IQueue)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, global::Apache.NMS.IQueue>(this, "Apache.NMS.IQueueBrowser.get_Queue")));
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, global::Apache.NMS.IQueue>(this, "Apache.NMS.IQueueBrowser.get_Queue");
             }
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace Apache.NMS.Fakes
             }
             // Without a delegate, the enumerator comes from the configured behaviour. A null
             // result makes a foreach over the browser throw when it tries to iterate.
-            return ((global::System.Collections.IEnumerator)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator")));
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<global::Apache.NMS.Fakes.StubIQueueBrowser, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
         /// <summary>
         /// Sets the stub of IDisposable.Dispose()
