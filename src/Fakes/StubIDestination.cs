@@ -32,7 +32,7 @@ namespace Apache.NMS.Fakes
                     // BindProperty builds a getter delegate for "DestinationType" on IDestination;
                     // the name and type must match the interface member for the observer to
                     // identify the call.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType > observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType >)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType >))), this, ((System.Type)(typeof(Apache.NMS.IDestination))), "DestinationType", true, typeof(Apache.NMS.DestinationType));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType > observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType >)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func< Apache.NMS.DestinationType >), this, typeof(Apache.NMS.IDestination), "DestinationType", true, typeof(Apache.NMS.DestinationType));
                     observer.Enter(typeof(Apache.NMS.IDestination), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStub stub = this;
@@ -63,7 +63,7 @@ namespace Apache.NMS.Fakes
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsQueueGetDelegate = IsQueueGet;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>))), this, ((System.Type)(typeof(Apache.NMS.IDestination))), "IsQueue", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Apache.NMS.IDestination), "IsQueue", true, typeof(bool));
                     observer.Enter(typeof(Apache.NMS.IDestination), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStub stub = this;
@@ -88,7 +88,7 @@ namespace Apache.NMS.Fakes
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsTemporaryGetDelegate = IsTemporaryGet;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>))), this, ((System.Type)(typeof(Apache.NMS.IDestination))), "IsTemporary", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Apache.NMS.IDestination), "IsTemporary", true, typeof(bool));
                     observer.Enter(typeof(Apache.NMS.IDestination), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStub stub = this;
@@ -110,7 +110,7 @@ namespace Apache.NMS.Fakes
 				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsTopicGetDelegate = IsTopicGet;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>))), this, ((System.Type)(typeof(Apache.NMS.IDestination))), "IsTopic", true, typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observedDelegate = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Apache.NMS.IDestination), "IsTopic", true, typeof(bool));
                     observer.Enter(typeof(Apache.NMS.IDestination), observedDelegate);
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStub stub = this;
