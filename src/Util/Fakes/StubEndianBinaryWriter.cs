@@ -396,8 +396,7 @@ namespace Apache.NMS.Util.Fakes
         }
         
         /// <summary>
-        /// Write(bool) is reported to the observer against BinaryWriter, and its delegate is bound
-        /// without a cast.
+        /// Write(bool) is reported to the observer against BinaryWriter.
         /// </summary>
         public override void Write(bool value)
         {
